@@ -1,0 +1,123 @@
+// ================================================================================
+// XDR GENERATOR v3.8.0.2.
+//
+// (Auto generated - do not modify for the changes will be gone.)
+// ================================================================================
+using System;
+using System.Net;
+using System.IO;
+using XDR;
+using XDR.Translator;
+
+/*
+[프로토콜] CG_EPISODE_PIECE_GET_NTF
+[코멘트]
+
+[형식]
+sbyte m_GetPieceNum
+int m_CurPieceStatus
+*/
+
+/// <summary>
+/// CG_EPISODE_PIECE_GET_NTF Message.
+/// </summary>
+public sealed class CG_EPISODE_PIECE_GET_NTF : IMessage
+{
+	public const int nMsgID = 217102538;
+
+	public sbyte m_GetPieceNum;
+	public Int32 m_CurPieceStatus;
+	/// <summary>
+	/// Constructor.
+	/// </summary>
+	public CG_EPISODE_PIECE_GET_NTF()
+	{
+		bSubMessageFlag = false;
+	}
+
+	/// <summary>
+	/// Return nMsgID
+	/// </summary>
+	public override int GetID()
+	{
+		return nMsgID;
+	}
+	
+	/// <summary>
+	/// Return this message name.
+	/// </summary>
+	public override string GetName()
+	{
+		return "CG_EPISODE_PIECE_GET_NTF";
+	}
+
+	/// <summary>
+	/// Return the byte length of this message.
+	/// </summary>
+	public override int GetLength()
+	{		
+		int iLength = 0;
+	
+		if (!bSubMessageFlag) {
+			iLength += Serializer.GetIntLength(nMsgID);
+		}
+		iLength += Serializer.GetSByteLength(m_GetPieceNum);
+		iLength += Serializer.GetIntLength(m_CurPieceStatus);
+
+		
+		return iLength;
+	}
+
+	/// <summary>
+	/// Save this object into binary stream.
+	/// </summary>
+	/// <param name="stream">The stream shoud seek to the begin of message
+	///						position.</param>
+	public override void Save(BinaryWriter stream)
+	{
+		if (!bSubMessageFlag) {
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
+		}
+		Serializer.SaveSByte(stream, m_GetPieceNum);
+		Serializer.SaveInt(stream, m_CurPieceStatus);
+	
+	
+	}
+		
+	/// <summary>
+	/// Load the data in the stream and construct this object.
+	/// </summary>
+	/// <param name="stream">The stream shoud seek to the begin
+	///						of message position.</param>
+	public override void Load(BinaryReader stream)
+	{		
+		/* Message identifier can be loaded for use of message
+		 * factory to create this object. but, we check it twice.
+		 */
+		if (!bSubMessageFlag) {
+			int iMsgID = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (iMsgID != nMsgID) {
+				throw new XDRException("CG_EPISODE_PIECE_GET_NTF.Load() - Invalid message identifier");
+			}
+		}		
+		m_GetPieceNum = Serializer.LoadSByte(stream);
+		m_CurPieceStatus = Serializer.LoadInt(stream);
+	}
+
+	private bool bSubMessageFlag 	= false;
+
+	/// <summary>
+	/// Set Sub Message Flag
+	/// </summary>
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+	/// <summary>
+	/// Get Sub Message Flag
+	/// </summary>
+	public override bool GetSubMessageFlag()
+	{
+		return bSubMessageFlag;
+	}	
+}

@@ -1,0 +1,114 @@
+// ================================================================================
+// XDR GENERATOR v3.8.0.2.
+//
+// (Auto generated - do not modify for the changes will be gone.)
+// ================================================================================
+using System.Net;
+using System.IO;
+using XDR;
+using XDR.Translator;
+
+/*
+[프로토콜] CG_LOBBY_QUEST_STATUS_NTF_REQ
+[코멘트]
+
+[형식]
+*/
+
+/// <summary>
+/// CG_LOBBY_QUEST_STATUS_NTF_REQ Message.
+/// </summary>
+public sealed class CG_LOBBY_QUEST_STATUS_NTF_REQ : IMessage
+{
+	public const int nMsgID = 112244490;
+
+
+	/// <summary>
+	/// Constructor.
+	/// </summary>
+	public CG_LOBBY_QUEST_STATUS_NTF_REQ()
+	{
+		bSubMessageFlag = false;
+	}
+
+	/// <summary>
+	/// Return nMsgID
+	/// </summary>
+	public override int GetID()
+	{
+		return nMsgID;
+	}
+	
+	/// <summary>
+	/// Return this message name.
+	/// </summary>
+	public override string GetName()
+	{
+		return "CG_LOBBY_QUEST_STATUS_NTF_REQ";
+	}
+
+	/// <summary>
+	/// Return the byte length of this message.
+	/// </summary>
+	public override int GetLength()
+	{		
+		int iLength = 0;
+	
+		if (!bSubMessageFlag) {
+			iLength += Serializer.GetIntLength(nMsgID);
+		}
+		
+		
+		return iLength;
+	}
+
+	/// <summary>
+	/// Save this object into binary stream.
+	/// </summary>
+	/// <param name="stream">The stream shoud seek to the begin of message
+	///						position.</param>
+	public override void Save(BinaryWriter stream)
+	{
+		if (!bSubMessageFlag) {
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
+		}
+	
+	
+	}
+		
+	/// <summary>
+	/// Load the data in the stream and construct this object.
+	/// </summary>
+	/// <param name="stream">The stream shoud seek to the begin
+	///						of message position.</param>
+	public override void Load(BinaryReader stream)
+	{		
+		/* Message identifier can be loaded for use of message
+		 * factory to create this object. but, we check it twice.
+		 */
+		if (!bSubMessageFlag) {
+			int iMsgID = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (iMsgID != nMsgID) {
+				throw new XDRException("CG_LOBBY_QUEST_STATUS_NTF_REQ.Load() - Invalid message identifier");
+			}
+		}		
+
+	}
+
+	private bool bSubMessageFlag 	= false;
+
+	/// <summary>
+	/// Set Sub Message Flag
+	/// </summary>
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+	/// <summary>
+	/// Get Sub Message Flag
+	/// </summary>
+	public override bool GetSubMessageFlag()
+	{
+		return bSubMessageFlag;
+	}	
+}

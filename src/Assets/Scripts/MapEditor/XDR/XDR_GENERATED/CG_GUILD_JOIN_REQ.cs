@@ -1,0 +1,86 @@
+using System.Net;
+using System.IO;
+using XDR;
+using XDR.Translator;
+
+public sealed class CG_GUILD_JOIN_REQ : XDR.IMessage
+{
+    public const int nMsgID = 187736234;
+
+    // member field
+    private bool bSubMessageFlag;
+
+    public long m_i64Gid;
+
+    //----------------------------------------------------------------
+    public CG_GUILD_JOIN_REQ()
+    {
+        bSubMessageFlag = false;
+    }
+
+    //----------------------------------------------------------------
+    public override int GetID()
+    {
+        return CG_GUILD_JOIN_REQ.nMsgID;
+    }
+
+    //----------------------------------------------------------------
+    public override string GetName()
+    {
+        return "CG_GUILD_JOIN_REQ";
+    }
+
+    //----------------------------------------------------------------
+    public override int GetLength()
+    {
+        int iLength = 0;
+
+        if (bSubMessageFlag == false)
+        {
+            iLength += (XDR.Translator.Serializer.GetIntLength(CG_GUILD_JOIN_REQ.nMsgID));
+        }
+
+        iLength += Serializer.GetLongLength(m_i64Gid);
+
+        return iLength;
+    }
+
+    //----------------------------------------------------------------
+    public override void Save(System.IO.BinaryWriter stream)
+    {
+        if (bSubMessageFlag == false)
+        {
+            stream.Write(IPAddress.HostToNetworkOrder(CG_GUILD_JOIN_REQ.nMsgID));
+        }
+
+        Serializer.SaveLong(stream, m_i64Gid);
+    }
+
+    //----------------------------------------------------------------
+    public override void Load(System.IO.BinaryReader stream)
+    {
+        if (bSubMessageFlag == false)
+        {
+            int iMsgID = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+
+            if (iMsgID != CG_GUILD_JOIN_REQ.nMsgID)
+            {
+                throw new XDRException("CG_GUILD_JOIN_REQ.Load() - Invalid message identifier");
+            }
+        }
+
+        m_i64Gid = Serializer.LoadLong(stream);
+    }
+
+    //----------------------------------------------------------------
+    public override void SetSubMessageFlag(bool bSubMessageFlag)
+    {
+        this.bSubMessageFlag = bSubMessageFlag;
+    }
+
+    //----------------------------------------------------------------
+    public override bool GetSubMessageFlag()
+    {
+        return bSubMessageFlag;
+    }
+}

@@ -1,0 +1,68 @@
+namespace XDR {
+    using System;
+    using System.IO;
+    using System.Net;
+
+    public sealed class CG_HERO_ENCHANT_LEVEL_NTF : IMessage {
+        public override int GetID() { return nMsgID; }
+
+        public override string GetName() {
+            return "CG_HERO_ENCHANT_LEVEL_NTF";
+        }
+
+        public override int GetLength() {
+            int nLength = 0;
+
+            if (!bSubMessageFlag) {
+                nLength += Translator.Serializer.GetIntLength(nMsgID);
+            }
+
+            nLength += Translator.Serializer.GetShortLength(m_Slot);
+            nLength += Translator.Serializer.GetByteLength(m_HeroEnchantLv);
+
+            return nLength;
+        }
+
+        public override void Save(BinaryWriter stream) {
+            if (!bSubMessageFlag) {
+                stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
+            }
+
+            Translator.Serializer.SaveShort(stream, m_Slot);
+            Translator.Serializer.SaveByte(stream, m_HeroEnchantLv);
+        }
+
+        public override void Load(BinaryReader stream) {
+            if (!bSubMessageFlag) {
+                int iMessageId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+
+                if (iMessageId != nMsgID) {
+                    throw new XDRException("CG_HERO_ENCHANT_LEVEL_NTF.Load() - Invalid message identifier");
+                }
+            }
+
+            m_Slot = Translator.Serializer.LoadShort(stream);
+            m_HeroEnchantLv = Translator.Serializer.LoadByte(stream);
+        }
+
+        public override void SetSubMessageFlag(bool bSubMessageFlag) {
+            this.bSubMessageFlag = bSubMessageFlag;
+        }
+
+        public override bool GetSubMessageFlag() {
+            return bSubMessageFlag;
+        }
+
+        public const int nMsgID = 99430522;
+
+        public CG_HERO_ENCHANT_LEVEL_NTF() {
+            bSubMessageFlag = false;
+        }
+
+        private bool bSubMessageFlag;
+
+        public Int16 m_Slot;
+
+        public Byte m_HeroEnchantLv;
+    }
+}

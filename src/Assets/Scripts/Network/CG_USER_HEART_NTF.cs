@@ -1,0 +1,73 @@
+namespace XDR {
+    using System;
+    using System.IO;
+    using System.Net;
+
+    public sealed class CG_USER_HEART_NTF : IMessage {
+        public override int GetID() { return nMsgID; }
+
+        public override string GetName() {
+            return "CG_USER_HEART_NTF";
+        }
+
+        public override int GetLength() {
+            int nLength = 0;
+
+            if (!bSubMessageFlag) {
+                nLength += Translator.Serializer.GetIntLength(nMsgID);
+            }
+
+            nLength += Translator.Serializer.GetIntLength(m_eCause);
+            nLength += Translator.Serializer.GetIntLength(m_iAlterValue);
+            nLength += Translator.Serializer.GetIntLength(m_iCurValue);
+
+            return nLength;
+        }
+
+        public override void Save(BinaryWriter stream) {
+            if (!bSubMessageFlag) {
+                stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
+            }
+
+            Translator.Serializer.SaveInt(stream, m_eCause);
+            Translator.Serializer.SaveInt(stream, m_iAlterValue);
+            Translator.Serializer.SaveInt(stream, m_iCurValue);
+        }
+
+        public override void Load(BinaryReader stream) {
+            if (!bSubMessageFlag) {
+                int iMessageId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+
+                if (iMessageId != nMsgID) {
+                    throw new XDRException("CG_USER_HEART_NTF.Load() - Invalid message identifier");
+                }
+            }
+
+            m_eCause = Translator.Serializer.LoadInt(stream);
+            m_iAlterValue = Translator.Serializer.LoadInt(stream);
+            m_iCurValue = Translator.Serializer.LoadInt(stream);
+        }
+
+        public override void SetSubMessageFlag(bool bSubMessageFlag) {
+            this.bSubMessageFlag = bSubMessageFlag;
+        }
+
+        public override bool GetSubMessageFlag() {
+            return bSubMessageFlag;
+        }
+
+        public const int nMsgID = 151472410;
+
+        public CG_USER_HEART_NTF() {
+            bSubMessageFlag = false;
+        }
+
+        private bool bSubMessageFlag;
+
+        public Int32 m_eCause;
+
+        public Int32 m_iAlterValue;
+
+        public Int32 m_iCurValue;
+    }
+}

@@ -1,0 +1,73 @@
+/** @file: CG_CG_GUILD_TOP_RANKING_REQ_REQ.cs
+  * @brief: XDR communication messaging library.
+  *
+  * This is an automatically generated file by XDR compiler.
+  * DO NOT MODIFY this file by hand.
+  */
+
+using System.IO;
+using System.Net;
+using XDR;
+using XDR.Network;
+using XDR.Translator;
+
+/** @brief XDR message for CG_GUILD_TOP_RANKING_REQ */
+public sealed class CG_GUILD_TOP_RANKING_REQ : XDR.IMessage {
+	public const int nMsgID = 34020346;
+	private bool bSubMessageFlag;
+	
+	/** constructor */
+	public CG_GUILD_TOP_RANKING_REQ() {
+		bSubMessageFlag = false;
+	}
+	
+	/** Retrieves the message identifier. */
+	public override int GetID() {
+		return nMsgID;
+	}
+	
+	/** Retrieves the message name. */
+	public override string GetName() {
+		return "CG_GUILD_TOP_RANKING_REQ";
+	}
+	
+	/** Retrieves the length of this message in bytes. */
+	public override int GetLength() {
+		int iSize = 0;
+		
+		/* calculate the size of the key */ 
+		if (!bSubMessageFlag) {
+			iSize += Serializer.GetIntLength(nMsgID);
+		}
+		
+		return iSize;
+	}
+	
+	/** Serializes the contents of this message into the specified binary stream. */
+	public override void Save(System.IO.BinaryWriter stream) {
+		/* serialize the message identifier if necessary */
+		if (!bSubMessageFlag) {
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
+		}
+	}
+	
+	/** Deserializes the contents of this message from the specified binary stream. */
+	public override void Load(System.IO.BinaryReader stream) {
+		/* deserialize the key if necessary */
+		if (!bSubMessageFlag) {
+			if (System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32()) != nMsgID) {
+			    throw new XDRException("CG_GUILD_TOP_RANKING_REQ.Load() - Invalid message identifier");
+			}
+		}
+	}
+	
+	/** Sets the sub-message flag. */
+	public override void SetSubMessageFlag(bool bSubMessageFlag) {
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+	
+	/** Retrieves the sub-message flag. */
+	public override bool GetSubMessageFlag() {
+		return bSubMessageFlag;
+	}	
+}

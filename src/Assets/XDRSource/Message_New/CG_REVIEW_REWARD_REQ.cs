@@ -1,0 +1,54 @@
+// This is auto-generated file, please don't modify manually.
+using System.IO;
+using System.Net;
+public sealed class CG_REVIEW_REWARD_REQ : XDR.IMessage {
+  public const int nMsgID = 168108026;
+  private bool bSubMessageFlag;
+  public int m_iReq;
+  public CG_REVIEW_REWARD_REQ() {
+    bSubMessageFlag = false;
+  }
+
+  public override int GetID() {
+    return nMsgID;
+  }
+
+  public override string GetName() {
+    return "CG_REVIEW_REWARD_REQ";
+  }
+
+  public override int GetLength() {
+    int nLength = 0;
+    if (!bSubMessageFlag) {
+      nLength += XDR.Translator.Serializer.GetIntLength(nMsgID);
+    }
+    nLength += XDR.Translator.Serializer.GetIntLength(m_iReq);
+    return nLength;
+  }
+
+  public override void Save(BinaryWriter stream) {
+    if (!bSubMessageFlag) {
+      stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
+    }
+
+    XDR.Translator.Serializer.SaveInt(stream, m_iReq);
+  }
+
+  public override void Load(BinaryReader stream) {
+    if (!bSubMessageFlag) {
+      int nMessageID = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+      if (nMessageID != CG_REVIEW_REWARD_REQ.nMsgID) {
+        throw new XDR.XDRException("CG_REVIEW_REWARD_REQ.Load() - Invalid message identifier");
+      }
+    }
+    m_iReq = XDR.Translator.Serializer.LoadInt(stream);
+  }
+
+  public override void SetSubMessageFlag(bool bSubMessageFlag) {
+    this.bSubMessageFlag = bSubMessageFlag;
+  }
+
+  public override bool GetSubMessageFlag() {
+    return bSubMessageFlag;
+  }
+}

@@ -1,0 +1,78 @@
+public sealed class CG_EQUIP_COMBINATION_REQ : XDR.IMessage
+{
+	public const int nMsgID = 112101306;
+	private bool bSubMessageFlag;
+	public System.Collections.Generic.LinkedList<short> m_listSlot = new System.Collections.Generic.LinkedList<short>();
+	public CG_EQUIP_COMBINATION_REQ()
+	{
+		this.bSubMessageFlag = false;
+	}
+	public override int GetID()
+	{
+		return 112101306;
+	}
+	public override string GetName()
+	{
+		return "CG_EQUIP_COMBINATION_REQ";
+	}
+	public override int GetLength()
+	{
+		int length = 0;
+		if (!this.bSubMessageFlag)
+		{
+			length += XDR.Translator.Serializer.GetIntLength(112101306);
+		}
+		length += 4;
+		System.Collections.Generic.LinkedList<short>.Enumerator enumerator = this.m_listSlot.GetEnumerator();
+		{
+			while (enumerator.MoveNext())
+			{
+				short current = enumerator.Current;
+				length += XDR.Translator.Serializer.GetShortLength(current);
+			}
+		}
+		return length;
+	}
+	public override void Save(System.IO.BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(112101306));
+		}
+		stream.Write(System.Net.IPAddress.HostToNetworkOrder(this.m_listSlot.Count));
+		System.Collections.Generic.LinkedList<short>.Enumerator enumerator = this.m_listSlot.GetEnumerator();
+		{
+			while (enumerator.MoveNext())
+			{
+				short current = enumerator.Current;
+				XDR.Translator.Serializer.SaveShort(stream, current);
+			}
+		}
+	}
+	public override void Load(System.IO.BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != 112101306)
+			{
+				throw new XDR.XDRException("CG_EQUIP_COMBINATION_REQ.Load() - Invalid message identifier");
+			}
+		}
+		this.m_listSlot.Clear();
+		int count = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
+		for (int i = 0; i < count; i++)
+		{
+			short item = XDR.Translator.Serializer.LoadShort(stream);
+			this.m_listSlot.AddLast(item);
+		}
+	}
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

@@ -1,0 +1,59 @@
+public sealed class CG_EQUIP_COMBINATION_RET : XDR.IMessage
+{
+	public const int nMsgID = 19167786;
+	private bool bSubMessageFlag;
+	public int m_eRet;
+	public sEquipItemInfo m_sItem = new sEquipItemInfo();
+	public CG_EQUIP_COMBINATION_RET()
+	{
+		this.bSubMessageFlag = false;
+	}
+	public override int GetID()
+	{
+		return 19167786;
+	}
+	public override string GetName()
+	{
+		return "CG_EQUIP_COMBINATION_RET";
+	}
+	public override int GetLength()
+	{
+		int length = 0;
+		if (!this.bSubMessageFlag)
+		{
+			length += XDR.Translator.Serializer.GetIntLength(19167786);
+		}
+		length += XDR.Translator.Serializer.GetIntLength(this.m_eRet);
+		return length + XDR.Translator.Serializer.GetMessageLength(this.m_sItem);
+	}
+	public override void Save(System.IO.BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(19167786));
+		}
+		XDR.Translator.Serializer.SaveInt(stream, this.m_eRet);
+		XDR.Translator.Serializer.SaveMessage(stream, this.m_sItem);
+	}
+	public override void Load(System.IO.BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != 19167786)
+			{
+				throw new XDR.XDRException("CG_EQUIP_COMBINATION_RET.Load() - Invalid message identifier");
+			}
+		}
+		this.m_eRet = XDR.Translator.Serializer.LoadInt(stream);
+		XDR.Translator.Serializer.LoadMessage(stream, this.m_sItem);
+	}
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

@@ -1,0 +1,87 @@
+public sealed class CG_EXP_ITEM_USE_RET : XDR.IMessage
+{
+	public const int nMsgID = 31911066;
+	private bool bSubMessageFlag;
+	public int m_eRet;
+	public short m_HeroSlot;
+	public System.Collections.Generic.LinkedList<sConsumeItemUse> m_listDelItems = new System.Collections.Generic.LinkedList<sConsumeItemUse>();
+	public CG_EXP_ITEM_USE_RET()
+	{
+		this.bSubMessageFlag = false;
+	}
+	public override int GetID()
+	{
+		return 31911066;
+	}
+	public override string GetName()
+	{
+		return "CG_EXP_ITEM_USE_RET";
+	}
+	public override int GetLength()
+	{
+		int length = 0;
+		if (!this.bSubMessageFlag)
+		{
+			length += XDR.Translator.Serializer.GetIntLength(31911066);
+		}
+		length += XDR.Translator.Serializer.GetIntLength(this.m_eRet);
+		length += XDR.Translator.Serializer.GetShortLength(this.m_HeroSlot);
+		length += 4;
+		System.Collections.Generic.LinkedList<sConsumeItemUse>.Enumerator enumerator = this.m_listDelItems.GetEnumerator();
+		{
+			while (enumerator.MoveNext())
+			{
+				XDR.IMessage current = enumerator.Current;
+				length += XDR.Translator.Serializer.GetMessageLength(current);
+			}
+		}
+		return length;
+	}
+	public override void Save(System.IO.BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(31911066));
+		}
+		XDR.Translator.Serializer.SaveInt(stream, this.m_eRet);
+		XDR.Translator.Serializer.SaveShort(stream, this.m_HeroSlot);
+		stream.Write(System.Net.IPAddress.HostToNetworkOrder(this.m_listDelItems.Count));
+		System.Collections.Generic.LinkedList<sConsumeItemUse>.Enumerator enumerator = this.m_listDelItems.GetEnumerator();
+		{
+			while (enumerator.MoveNext())
+			{
+				XDR.IMessage current = enumerator.Current;
+				XDR.Translator.Serializer.SaveMessage(stream, current);
+			}
+		}
+	}
+	public override void Load(System.IO.BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != 31911066)
+			{
+				throw new XDR.XDRException("CG_EXP_ITEM_USE_RET.Load() - Invalid message identifier");
+			}
+		}
+		this.m_eRet = XDR.Translator.Serializer.LoadInt(stream);
+		this.m_HeroSlot = XDR.Translator.Serializer.LoadShort(stream);
+		this.m_listDelItems.Clear();
+		int count = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
+		for (int i = 0; i < count; i++)
+		{
+			sConsumeItemUse item = new sConsumeItemUse();
+			XDR.Translator.Serializer.LoadMessage(stream, item);
+			this.m_listDelItems.AddLast(item);
+		}
+	}
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

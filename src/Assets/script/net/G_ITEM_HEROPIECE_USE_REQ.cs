@@ -1,0 +1,55 @@
+public sealed class CG_ITEM_HEROPIECE_USE_REQ : XDR.IMessage
+{
+	public const int nMsgID = 181803386;
+	private bool bSubMessageFlag;
+	public short m_Slot;
+	public CG_ITEM_HEROPIECE_USE_REQ()
+	{
+		this.bSubMessageFlag = false;
+	}
+	public override int GetID()
+	{
+		return 181803386;
+	}
+	public override string GetName()
+	{
+		return "CG_ITEM_HEROPIECE_USE_REQ";
+	}
+	public override int GetLength()
+	{
+		int length = 0;
+		if (!this.bSubMessageFlag)
+		{
+			length += XDR.Translator.Serializer.GetIntLength(181803386);
+		}
+		return length + XDR.Translator.Serializer.GetShortLength(this.m_Slot);
+	}
+	public override void Save(System.IO.BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(181803386));
+		}
+		XDR.Translator.Serializer.SaveShort(stream, this.m_Slot);
+	}
+	public override void Load(System.IO.BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != 181803386)
+			{
+				throw new XDR.XDRException("CG_ITEM_HEROPIECE_USE_REQ.Load() - Invalid message identifier");
+			}
+		}
+		this.m_Slot = XDR.Translator.Serializer.LoadShort(stream);
+	}
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

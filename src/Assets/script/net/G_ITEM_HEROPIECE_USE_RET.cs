@@ -1,0 +1,63 @@
+public sealed class CG_ITEM_HEROPIECE_USE_RET : XDR.IMessage
+{
+	public const int nMsgID = 91110474;
+	private bool bSubMessageFlag;
+	public int m_eRet;
+	public int m_HeroRecordKey;
+	public sConsumeItemUse m_DelItem = new sConsumeItemUse();
+	public CG_ITEM_HEROPIECE_USE_RET()
+	{
+		this.bSubMessageFlag = false;
+	}
+	public override int GetID()
+	{
+		return 91110474;
+	}
+	public override string GetName()
+	{
+		return "CG_ITEM_HEROPIECE_USE_RET";
+	}
+	public override int GetLength()
+	{
+		int length = 0;
+		if (!this.bSubMessageFlag)
+		{
+			length += XDR.Translator.Serializer.GetIntLength(91110474);
+		}
+		length += XDR.Translator.Serializer.GetIntLength(this.m_eRet);
+		length += XDR.Translator.Serializer.GetMessageLength(this.m_DelItem);
+		return length + XDR.Translator.Serializer.GetIntLength(this.m_HeroRecordKey);
+	}
+	public override void Save(System.IO.BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(91110474));
+		}
+		XDR.Translator.Serializer.SaveInt(stream, this.m_eRet);
+		XDR.Translator.Serializer.SaveMessage(stream, this.m_DelItem);
+		XDR.Translator.Serializer.SaveInt(stream, this.m_HeroRecordKey);
+	}
+	public override void Load(System.IO.BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != 91110474)
+			{
+				throw new XDR.XDRException("CG_ITEM_HEROPIECE_USE_RET.Load() - Invalid message identifier");
+			}
+		}
+		this.m_eRet = XDR.Translator.Serializer.LoadInt(stream);
+		XDR.Translator.Serializer.LoadMessage(stream, this.m_DelItem);
+		this.m_HeroRecordKey = XDR.Translator.Serializer.LoadInt(stream);
+	}
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

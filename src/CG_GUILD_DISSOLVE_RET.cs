@@ -1,0 +1,70 @@
+using System.IO;
+using System.Net;
+using XDR;
+using XDR.Translator;
+
+public sealed class CG_GUILD_DISSOLVE_RET : IMessage
+{
+	public const int nMsgID = 6824154;
+
+	public int m_eRet;
+
+	private bool bSubMessageFlag;
+
+	public CG_GUILD_DISSOLVE_RET()
+	{
+		this.bSubMessageFlag = false;
+	}
+
+	public override int GetID()
+	{
+		return 6824154;
+	}
+
+	public override string GetName()
+	{
+		return "CG_GUILD_DISSOLVE_RET";
+	}
+
+	public override int GetLength()
+	{
+		int num = 0;
+		if (!this.bSubMessageFlag)
+		{
+			num += Serializer.GetIntLength(6824154);
+		}
+		return num + Serializer.GetIntLength(this.m_eRet);
+	}
+
+	public override void Save(BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(IPAddress.HostToNetworkOrder(6824154));
+		}
+		Serializer.SaveInt(stream, this.m_eRet);
+	}
+
+	public override void Load(BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (num != 6824154)
+			{
+				throw new XDRException("CG_GUILD_DISSOLVE_RET.Load() - Invalid message identifier");
+			}
+		}
+		this.m_eRet = Serializer.LoadInt(stream);
+	}
+
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

@@ -1,0 +1,79 @@
+using System.IO;
+using System.Net;
+using XDR;
+using XDR.Translator;
+
+public sealed class CG_GUILD_JOIN_ACCEPT_RET : IMessage
+{
+	public const int nMsgID = 109527434;
+
+	public int m_eRet;
+
+	public long m_TargetDBKey;
+
+	public bool m_bAccept;
+
+	private bool bSubMessageFlag;
+
+	public CG_GUILD_JOIN_ACCEPT_RET()
+	{
+		this.bSubMessageFlag = false;
+	}
+
+	public override int GetID()
+	{
+		return 109527434;
+	}
+
+	public override string GetName()
+	{
+		return "CG_GUILD_JOIN_ACCEPT_RET";
+	}
+
+	public override int GetLength()
+	{
+		int num = 0;
+		if (!this.bSubMessageFlag)
+		{
+			num += Serializer.GetIntLength(109527434);
+		}
+		num += Serializer.GetIntLength(this.m_eRet);
+		return num + Serializer.GetLongLength(this.m_TargetDBKey) + Serializer.GetBooleanLength(this.m_bAccept);
+	}
+
+	public override void Save(BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(IPAddress.HostToNetworkOrder(109527434));
+		}
+		Serializer.SaveInt(stream, this.m_eRet);
+		Serializer.SaveLong(stream, this.m_TargetDBKey);
+		Serializer.SaveBoolean(stream, this.m_bAccept);
+	}
+
+	public override void Load(BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (num != 109527434)
+			{
+				throw new XDRException("CG_GUILD_JOIN_ACCEPT_RET.Load() - Invalid message identifier");
+			}
+		}
+		this.m_eRet = Serializer.LoadInt(stream);
+		this.m_TargetDBKey = Serializer.LoadLong(stream);
+		this.m_bAccept = Serializer.LoadBoolean(stream);
+	}
+
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

@@ -1,0 +1,75 @@
+using System.IO;
+using System.Net;
+using XDR;
+using XDR.Translator;
+
+public sealed class CG_GUILD_JOIN_REQCANCEL_RET : IMessage
+{
+	public const int nMsgID = 127728106;
+
+	public int m_eRet;
+
+	public long m_i64ReqGid;
+
+	private bool bSubMessageFlag;
+
+	public CG_GUILD_JOIN_REQCANCEL_RET()
+	{
+		this.bSubMessageFlag = false;
+	}
+
+	public override int GetID()
+	{
+		return 127728106;
+	}
+
+	public override string GetName()
+	{
+		return "CG_GUILD_JOIN_REQCANCEL_RET";
+	}
+
+	public override int GetLength()
+	{
+		int num = 0;
+		if (!this.bSubMessageFlag)
+		{
+			num += Serializer.GetIntLength(127728106);
+		}
+		num += Serializer.GetIntLength(this.m_eRet);
+		return num + Serializer.GetLongLength(this.m_i64ReqGid);
+	}
+
+	public override void Save(BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(IPAddress.HostToNetworkOrder(127728106));
+		}
+		Serializer.SaveInt(stream, this.m_eRet);
+		Serializer.SaveLong(stream, this.m_i64ReqGid);
+	}
+
+	public override void Load(BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (num != 127728106)
+			{
+				throw new XDRException("CG_GUILD_JOIN_REQCANCEL_RET.Load() - Invalid message identifier");
+			}
+		}
+		this.m_eRet = Serializer.LoadInt(stream);
+		this.m_i64ReqGid = Serializer.LoadLong(stream);
+	}
+
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

@@ -1,0 +1,75 @@
+using System.IO;
+using System.Net;
+using XDR;
+using XDR.Translator;
+
+public sealed class CG_GUILD_MEMBER_LIST_REQ : IMessage
+{
+	public const int nMsgID = 149885258;
+
+	public long m_i64Gid;
+
+	public bool m_bForShare;
+
+	private bool bSubMessageFlag;
+
+	public CG_GUILD_MEMBER_LIST_REQ()
+	{
+		this.bSubMessageFlag = false;
+	}
+
+	public override int GetID()
+	{
+		return 149885258;
+	}
+
+	public override string GetName()
+	{
+		return "CG_GUILD_MEMBER_LIST_REQ";
+	}
+
+	public override int GetLength()
+	{
+		int num = 0;
+		if (!this.bSubMessageFlag)
+		{
+			num += Serializer.GetIntLength(149885258);
+		}
+		num += Serializer.GetLongLength(this.m_i64Gid);
+		return num + Serializer.GetBooleanLength(this.m_bForShare);
+	}
+
+	public override void Save(BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(IPAddress.HostToNetworkOrder(149885258));
+		}
+		Serializer.SaveLong(stream, this.m_i64Gid);
+		Serializer.SaveBoolean(stream, this.m_bForShare);
+	}
+
+	public override void Load(BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (num != 149885258)
+			{
+				throw new XDRException("CG_GUILD_MEMBER_LIST_REQ.Load() - Invalid message identifier");
+			}
+		}
+		this.m_i64Gid = Serializer.LoadLong(stream);
+		this.m_bForShare = Serializer.LoadBoolean(stream);
+	}
+
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

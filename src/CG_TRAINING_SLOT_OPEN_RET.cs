@@ -1,0 +1,80 @@
+using System.IO;
+using System.Net;
+using XDR;
+using XDR.Translator;
+
+public sealed class CG_TRAINING_SLOT_OPEN_RET : IMessage
+{
+	public const int nMsgID = 0x456398a;
+	
+	private	bool	bSubMessageFlag			= false;
+	
+	public	int		m_eRet					;
+	public	int		m_iOpenSlotCnt			;
+	
+	public CG_TRAINING_SLOT_OPEN_RET()
+	{
+		bSubMessageFlag = false;
+	}
+	
+	public override int GetID()
+	{
+		return	nMsgID;
+	}
+	
+	public override string GetName()
+	{
+		return "CG_TRAINING_SLOT_OPEN_RET";
+	}
+	
+	public override int GetLength()
+	{
+		int nSize = 0;
+		
+		if (!bSubMessageFlag)
+		{
+			nSize	+= Serializer.GetIntLength(nMsgID);
+		}
+		
+		nSize	+= Serializer.GetIntLength(m_eRet);
+		nSize	+= Serializer.GetIntLength(m_iOpenSlotCnt);
+		
+		return nSize;
+	}
+	
+	public override void Save(BinaryWriter stream)
+	{
+		if (!bSubMessageFlag)
+		{
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
+		}
+		
+		Serializer.SaveInt(stream, m_eRet);
+		Serializer.SaveInt(stream, m_iOpenSlotCnt);
+	}
+	
+	public override void Load(BinaryReader stream)
+	{
+		if (!bSubMessageFlag)
+		{
+			int nDummyID = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (nDummyID != nMsgID)
+			{
+				throw new XDRException("CG_TRAINING_SLOT_OPEN_RET.Load() - Invalid message identifier");
+			}
+		}
+		
+		m_eRet					= Serializer.LoadInt(stream);
+		m_iOpenSlotCnt			= Serializer.LoadInt(stream);
+	}
+	
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+	
+	public override bool GetSubMessageFlag()
+	{
+		return bSubMessageFlag;
+	}
+}

@@ -1,0 +1,95 @@
+using XDR;
+using System.IO;
+using System.Net;
+using XDR.Translator;
+
+public sealed class CG_GUILD_BATTLE_NTF_TO_MEMBER : IMessage
+{
+	public const int nMsgID = 108906362;
+
+	private bool bSubMessageFlag;
+
+	public long m_i64Gid;
+
+	public long m_UserDBKey;
+
+	public string m_strNickname;
+
+	public int m_iLocalID;
+
+	public int m_iSectorID;
+
+	public int m_iType;
+
+	public CG_GUILD_BATTLE_NTF_TO_MEMBER()
+	{
+		this.bSubMessageFlag = false;
+	}
+
+	public override int GetID()
+	{
+		return 108906362;
+	}
+
+	public override string GetName()
+	{
+		return "CG_GUILD_BATTLE_NTF_TO_MEMBER";
+	}
+
+	public override int GetLength()
+	{
+		int num = 0;
+		if (!this.bSubMessageFlag)
+		{
+			num += Serializer.GetIntLength(108906362);
+		}
+		num += Serializer.GetLongLength(this.m_i64Gid);
+		num += Serializer.GetLongLength(this.m_UserDBKey);
+		num += Serializer.GetStringLength(this.m_strNickname, "utf-8");
+		num += Serializer.GetIntLength(this.m_iLocalID);
+		num += Serializer.GetIntLength(this.m_iSectorID);
+		return num + Serializer.GetIntLength(this.m_iType);
+	}
+
+	public override void Save(BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(IPAddress.HostToNetworkOrder(108906362));
+		}
+		Serializer.SaveLong(stream, this.m_i64Gid);
+		Serializer.SaveLong(stream, this.m_UserDBKey);
+		Serializer.SaveString(stream, this.m_strNickname, "utf-8");
+		Serializer.SaveInt(stream, this.m_iLocalID);
+		Serializer.SaveInt(stream, this.m_iSectorID);
+		Serializer.SaveInt(stream, this.m_iType);
+	}
+
+	public override void Load(BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (num != 108906362)
+			{
+				throw new XDRException("CG_GUILD_BATTLE_NTF_TO_MEMBER.Load() - Invalid message identifier");
+			}
+		}
+		this.m_i64Gid = Serializer.LoadLong(stream);
+		this.m_UserDBKey = Serializer.LoadLong(stream);
+		this.m_strNickname = Serializer.LoadString(stream, "utf-8");
+		this.m_iLocalID = Serializer.LoadInt(stream);
+		this.m_iSectorID = Serializer.LoadInt(stream);
+		this.m_iType = Serializer.LoadInt(stream);
+	}
+
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

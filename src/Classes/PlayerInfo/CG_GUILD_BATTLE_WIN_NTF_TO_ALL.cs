@@ -1,0 +1,85 @@
+using XDR;
+using System.IO;
+using System.Net;
+using XDR.Translator;
+
+public sealed class CG_GUILD_BATTLE_WIN_NTF_TO_ALL : IMessage
+{
+	public const int nMsgID = 207296330;
+
+	private bool bSubMessageFlag;
+
+	public int m_iLocalID;
+
+	public int m_iSectorID;
+
+	public sGBGuildInfo m_sWinGuild = new sGBGuildInfo();
+
+	public sGBGuildInfo m_sLoseGuild = new sGBGuildInfo();
+
+	public CG_GUILD_BATTLE_WIN_NTF_TO_ALL()
+	{
+		this.bSubMessageFlag = false;
+	}
+
+	public override int GetID()
+	{
+		return 207296330;
+	}
+
+	public override string GetName()
+	{
+		return "CG_GUILD_BATTLE_WIN_NTF_TO_ALL";
+	}
+
+	public override int GetLength()
+	{
+		int num = 0;
+		if (!this.bSubMessageFlag)
+		{
+			num += Serializer.GetIntLength(207296330);
+		}
+		num += Serializer.GetIntLength(this.m_iLocalID);
+		num += Serializer.GetIntLength(this.m_iSectorID);
+		num += Serializer.GetMessageLength(this.m_sWinGuild);
+		return num + Serializer.GetMessageLength(this.m_sLoseGuild);
+	}
+
+	public override void Save(BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(IPAddress.HostToNetworkOrder(207296330));
+		}
+		Serializer.SaveInt(stream, this.m_iLocalID);
+		Serializer.SaveInt(stream, this.m_iSectorID);
+		Serializer.SaveMessage(stream, this.m_sWinGuild);
+		Serializer.SaveMessage(stream, this.m_sLoseGuild);
+	}
+
+	public override void Load(BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (num != 207296330)
+			{
+				throw new XDRException("CG_GUILD_BATTLE_WIN_NTF_TO_ALL.Load() - Invalid message identifier");
+			}
+		}
+		this.m_iLocalID = Serializer.LoadInt(stream);
+		this.m_iSectorID = Serializer.LoadInt(stream);
+		Serializer.LoadMessage(stream, this.m_sWinGuild);
+		Serializer.LoadMessage(stream, this.m_sLoseGuild);
+	}
+
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

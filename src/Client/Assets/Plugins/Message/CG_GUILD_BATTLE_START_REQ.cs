@@ -1,0 +1,81 @@
+using System;
+using System.Net;
+using System.IO;
+using XDR;
+using XDR.Translator;
+
+public sealed class CG_GUILD_BATTLE_START_REQ : IMessage
+{
+  public const int nMsgID = 130782426;
+  private bool bSubMessageFlag;
+  public int m_iLocalID;
+  public int m_iSectorID;
+  public long m_i64TargetGid;
+  public short m_SoldierSlot;
+
+  public CG_GUILD_BATTLE_START_REQ()
+  {
+    bSubMessageFlag = false;
+  }
+
+  public override Int32 GetID()
+  {
+    return nMsgID;
+  }
+
+  public override String GetName()
+  {
+    return (String)"CG_GUILD_BATTLE_START_REQ";
+  }
+
+  public override Int32 GetLength()
+  {
+    Int32 nLen = 0;
+
+    if (!this.bSubMessageFlag)
+      nLen += Serializer.GetIntLength(nMsgID);
+
+    nLen += Serializer.GetIntLength(this.m_iLocalID);
+    nLen += Serializer.GetIntLength(this.m_iSectorID);
+    nLen += Serializer.GetLongLength(this.m_i64TargetGid);
+    nLen += Serializer.GetShortLength(this.m_SoldierSlot);
+
+    return nLen;
+  }
+
+  public override void Save(BinaryWriter stream)
+  {
+    if (!this.bSubMessageFlag)
+      stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
+
+    Serializer.SaveInt(stream, this.m_iLocalID);
+    Serializer.SaveInt(stream, this.m_iSectorID);
+    Serializer.SaveLong(stream, this.m_i64TargetGid);
+    Serializer.SaveShort(stream, this.m_SoldierSlot);
+  }
+
+  public override void Load(BinaryReader stream)
+  {
+    if (!this.bSubMessageFlag)
+    {
+      Int32 __nMsgID__ = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+      if (__nMsgID__ != nMsgID)
+        throw new XDRException("CG_GUILD_BATTLE_START_REQ.Load() - Invalid message identifier");
+    }
+
+    this.m_iLocalID = Serializer.LoadInt(stream);
+    this.m_iSectorID = Serializer.LoadInt(stream);
+    this.m_i64TargetGid = Serializer.LoadLong(stream);
+    this.m_SoldierSlot = Serializer.LoadShort(stream);
+  }
+
+  public override void SetSubMessageFlag(Boolean bSubMessageFlag)
+  {
+    this.bSubMessageFlag = bSubMessageFlag;
+  }
+
+  public override Boolean GetSubMessageFlag()
+  {
+    return this.bSubMessageFlag;
+  }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Net;
+using System.IO;
+using XDR;
+using XDR.Translator;
+
+public sealed class CG_GUILD_BATTLE_START_RET : IMessage
+{
+  public const int nMsgID = 56428042;
+  private bool bSubMessageFlag;
+  public int m_eRet;
+  public int m_iTiredPoint;
+  public sGuildBattleTargetInfo m_sTarget = new sGuildBattleTargetInfo();
+
+  public CG_GUILD_BATTLE_START_RET()
+  {
+    bSubMessageFlag = false;
+  }
+
+  public override Int32 GetID()
+  {
+    return nMsgID;
+  }
+
+  public override String GetName()
+  {
+    return (String)"CG_GUILD_BATTLE_START_RET";
+  }
+
+  public override Int32 GetLength()
+  {
+    Int32 nLen = 0;
+
+    if (!this.bSubMessageFlag)
+      nLen += Serializer.GetIntLength(nMsgID);
+
+    nLen += Serializer.GetIntLength(this.m_eRet);
+    nLen += Serializer.GetIntLength(this.m_iTiredPoint);
+    nLen += Serializer.GetMessageLength(this.m_sTarget);
+
+    return nLen;
+  }
+
+  public override void Save(BinaryWriter stream)
+  {
+    if (!this.bSubMessageFlag)
+      stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
+
+    Serializer.SaveInt(stream, this.m_eRet);
+    Serializer.SaveInt(stream, this.m_iTiredPoint);
+    Serializer.SaveMessage(stream, this.m_sTarget);
+  }
+
+  public override void Load(BinaryReader stream)
+  {
+    if (!this.bSubMessageFlag)
+    {
+      Int32 __nMsgID__ = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+      if (__nMsgID__ != nMsgID)
+        throw new XDRException("CG_GUILD_BATTLE_START_RET.Load() - Invalid message identifier");
+    }
+
+    this.m_eRet = Serializer.LoadInt(stream);
+    this.m_iTiredPoint = Serializer.LoadInt(stream);
+    Serializer.LoadMessage(stream, this.m_sTarget);
+  }
+
+  public override void SetSubMessageFlag(Boolean bSubMessageFlag)
+  {
+    this.bSubMessageFlag = bSubMessageFlag;
+  }
+
+  public override Boolean GetSubMessageFlag()
+  {
+    return this.bSubMessageFlag;
+  }
+}

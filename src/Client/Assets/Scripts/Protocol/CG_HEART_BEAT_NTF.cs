@@ -1,0 +1,73 @@
+using System.IO;
+using System.Net;
+
+using XDR;
+using XDR.Translator;
+using XDR.VirtualType;
+
+public sealed class CG_HEART_BEAT_NTF : XDR.IMessage
+{
+	public const int nMsgID = 78066282;
+	private bool bSubMessageFlag;
+
+
+	public CG_HEART_BEAT_NTF()
+	{
+		bSubMessageFlag = false;
+	}
+
+	public override int GetID()
+	{
+		return nMsgID;
+	}
+
+	public override string GetName()
+	{
+		return "CG_HEART_BEAT_NTF";
+	}
+
+	public override int GetLength()
+	{
+		int nMessageLength = 0;
+
+		if (bSubMessageFlag == false)
+		{
+			nMessageLength += Serializer.GetIntLength(nMsgID);
+		}
+
+		return nMessageLength;
+	}
+
+	public override void Save(BinaryWriter stream)
+	{
+		if (bSubMessageFlag == false)
+		{
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
+		}
+
+	}
+
+	public override void Load(BinaryReader stream)
+	{
+		if (bSubMessageFlag == false)
+		{
+			int nMessageID = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (nMessageID != nMsgID)
+			{
+				throw new XDR.XDRException("CG_HEART_BEAT_NTF.Load() - Invalid message identifier");
+			}
+		}
+
+	}
+
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+
+	public override bool GetSubMessageFlag()
+	{
+		return bSubMessageFlag;
+	}
+
+}

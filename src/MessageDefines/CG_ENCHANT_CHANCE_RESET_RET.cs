@@ -1,0 +1,75 @@
+using System;
+using System.IO;
+using System.Net;
+using XDR;
+public sealed class CG_ENCHANT_CHANCE_RESET_RET : XDR.IMessage
+{
+	public const Int32 nMsgID = 62461786;
+	private Boolean bSubMessageFlag = false;
+	public Int32  m_eRet;
+	public sHeroInfo m_sHeroInfo = new sHeroInfo();
+
+	public CG_ENCHANT_CHANCE_RESET_RET()
+	{
+		bSubMessageFlag = false;
+	}
+
+	public override Int32 GetID()
+	{
+		return (Int32)nMsgID;
+	}
+
+	public override String GetName()
+	{
+        return "CG_ENCHANT_CHANCE_RESET_RET";
+    }
+
+    public override Int32 GetLength()
+    {
+		Int32 ret = 0;
+		
+		if (!bSubMessageFlag)
+		{
+			ret += Translator.Serializer.GetIntLength(CG_ENCHANT_CHANCE_RESET_RET.nMsgID);
+		}
+		{
+			ret += Translator.Serializer.GetIntLength((Int32)m_eRet);
+		}
+		{
+			ret += Translator.Serializer.GetMessageLength(m_sHeroInfo);
+		}
+        return ret;
+    }
+    public override void Save(System.IO.BinaryWriter stream)
+    {
+		if (!bSubMessageFlag)
+		{
+			stream.Write(IPAddress.HostToNetworkOrder(CG_ENCHANT_CHANCE_RESET_RET.nMsgID));
+		}
+		Translator.Serializer.SaveInt(stream, (Int32)m_eRet);
+		Translator.Serializer.SaveMessage(stream, m_sHeroInfo);
+    }
+    public override void Load(System.IO.BinaryReader stream)
+    {
+		if (!bSubMessageFlag)
+		{
+			Int32 msgid = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgid != CG_ENCHANT_CHANCE_RESET_RET.nMsgID)
+			{
+				throw new XDRException("CG_ENCHANT_CHANCE_RESET_RET.Load() - Invalid message identifier");
+			}
+		}
+		m_eRet = Translator.Serializer.LoadInt(stream);
+		Translator.Serializer.LoadMessage(stream, m_sHeroInfo);
+    }
+
+	public override void SetSubMessageFlag(Boolean bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+
+	public override Boolean GetSubMessageFlag()
+	{
+		return bSubMessageFlag;
+	}
+}

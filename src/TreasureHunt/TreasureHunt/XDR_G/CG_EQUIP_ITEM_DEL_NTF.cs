@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using XDR;
+using SERIALIZER = XDR.Translator.Serializer;
+
+//
+// CG_EQUIP_ITEM_DEL_NTF (class)
+//
+
+public sealed class CG_EQUIP_ITEM_DEL_NTF : IMessage {
+
+    public const Int32 nMsgID = 73546426;
+
+    private bool bSubMessageFlag;
+
+    public LinkedList<short> m_listDelItemSlot = new LinkedList<short>();
+
+    public CG_EQUIP_ITEM_DEL_NTF() {
+      bSubMessageFlag = false;
+    }
+
+    public override Int32 GetID() {
+      return nMsgID;
+    }
+
+    public override String GetName() {
+      return "CG_EQUIP_ITEM_DEL_NTF";
+    }
+
+    public override Int32 GetLength() {
+      Int32 nLength = 0;
+      if (!bSubMessageFlag) {
+        nLength += SERIALIZER.GetIntLength(nMsgID);
+      }
+      nLength += sizeof(Int32);
+      foreach (Int16 val in m_listDelItemSlot) {
+        nLength += SERIALIZER.GetShortLength(val);
+      }
+      return nLength;
+    }
+
+    public override void Save(BinaryWriter stream) {
+      if (!bSubMessageFlag) {
+        stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
+      }
+      stream.Write(IPAddress.HostToNetworkOrder(m_listDelItemSlot.Count));
+      foreach (Int16 val in m_listDelItemSlot) {
+        SERIALIZER.SaveShort(stream, val);
+      }
+    }
+
+    public override void Load(BinaryReader stream) {
+      if (!bSubMessageFlag) {
+        Int32 nMsgID = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+        if (nMsgID != CG_EQUIP_ITEM_DEL_NTF.nMsgID) {
+          throw new XDRException("CG_EQUIP_ITEM_DEL_NTF.Load() - Invalid message identifier");
+        }
+      }
+      m_listDelItemSlot.Clear();
+      Int32 ndelItemSlotElementCount = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+      for (Int32 k = 0; k < ndelItemSlotElementCount; k++) {
+        Int16 val = SERIALIZER.LoadShort(stream);
+        m_listDelItemSlot.AddLast(val);
+      }
+    }
+
+    public override void SetSubMessageFlag(bool bSubMessageFlag) {
+        this.bSubMessageFlag = bSubMessageFlag;
+    }
+
+    public override bool GetSubMessageFlag() {
+        return bSubMessageFlag;
+    }
+
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Net;
+using System.IO;
+
+
+using XDR;
+using Serializer = XDR.Translator.Serializer;
+
+//------ Generated Code
+
+public sealed class CG_FORTUNE_GACHA_RET : IMessage
+{
+    public const int nMsgID = 207476154;
+
+    //------ Interface Property
+    private bool bSubMessageFlag;
+
+    // Member Field
+	public Int32                 			m_eRet                               ;	
+	public Int32                 			m_iFortuneGetBit                     ;	// 수령 비트
+	public Int32                 			m_iReckey                            ;	// 수령 키. 보상 미지급 시 키 0으로 세팅
+
+    // Public Functions
+    public CG_FORTUNE_GACHA_RET()       
+    {
+       bSubMessageFlag = false;
+    }
+
+    public override int          GetID()    
+    {
+        return nMsgID;
+    }
+
+    public override string       GetName()  
+    {
+        return "CG_FORTUNE_GACHA_RET";
+    }
+
+    public override int          GetLength() 
+    {
+        int nSize = 0;
+        
+        if(!bSubMessageFlag)
+        {
+            nSize += Serializer.GetIntLength(nMsgID);
+        }
+        
+        nSize += Serializer.GetIntLength(m_eRet);
+        nSize += Serializer.GetIntLength(m_iFortuneGetBit);
+        nSize += Serializer.GetIntLength(m_iReckey);
+
+        return nSize;
+    }
+
+    public override void         Save(BinaryWriter stream)
+    {
+        if(!bSubMessageFlag)
+        {
+            // write message ID
+            stream.Write( IPAddress.HostToNetworkOrder(nMsgID) );
+        }
+
+    
+
+        // write member field
+        Serializer.SaveInt(stream, m_eRet); 
+        Serializer.SaveInt(stream, m_iFortuneGetBit); 
+        Serializer.SaveInt(stream, m_iReckey); 
+
+    }
+    
+    public override void        Load(BinaryReader stream)
+    {
+        if(!bSubMessageFlag)
+        {
+            // check message id
+            int nID = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+            if(nID != nMsgID) 
+            {
+                throw new XDR.XDRException("CG_FORTUNE_GACHA_RET.Load() - Invalid message identifier");
+            }
+        }
+
+        // load member field
+        m_eRet = Serializer.LoadInt(stream); 
+        m_iFortuneGetBit = Serializer.LoadInt(stream); 
+        m_iReckey = Serializer.LoadInt(stream); 
+
+    }
+
+    public override void SetSubMessageFlag(bool bSubMessageFlag) { this.bSubMessageFlag = bSubMessageFlag; }
+    public override bool GetSubMessageFlag() { return bSubMessageFlag; }
+}

@@ -1,0 +1,72 @@
+using System.IO;
+using System.Net;
+using System.Security.Cryptography;
+using XDR;
+using XDR.Translator;
+
+public sealed class CG_HISTORY_UPDATE_NTF : IMessage
+{
+	public const int nMsgID = 83896714;
+
+	private bool bSubMessageFlag;
+
+	public sHistory m_sHistory = new sHistory();
+
+	public CG_HISTORY_UPDATE_NTF()
+	{
+		this.bSubMessageFlag = false;
+	}
+
+	public override int GetID()
+	{
+		return CG_HISTORY_UPDATE_NTF.nMsgID;
+	}
+
+	public override string GetName()
+	{
+		return "CG_HISTORY_UPDATE_NTF";
+	}
+
+	public override int GetLength()
+	{
+		int num = 0;
+		if (!this.bSubMessageFlag)
+		{
+			num += Serializer.GetIntLength(CG_HISTORY_UPDATE_NTF.nMsgID);
+		}
+		num += Serializer.GetMessageLength(this.m_sHistory);
+		return num;
+	}
+
+	public override void Save(BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(IPAddress.HostToNetworkOrder(CG_HISTORY_UPDATE_NTF.nMsgID));
+		}
+		Serializer.SaveMessage(stream, this.m_sHistory);
+	}
+
+	public override void Load(BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (num != CG_HISTORY_UPDATE_NTF.nMsgID)
+			{
+				throw new XDRException("CG_HISTORY_UPDATE_NTF.Load() - Invalid message identifier");
+			}
+		}
+		Serializer.LoadMessage(stream, this.m_sHistory);
+	}
+
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}

@@ -1,0 +1,72 @@
+using System.IO;
+using System.Net;
+using System.Security.Cryptography;
+using XDR;
+using XDR.Translator;
+
+public sealed class CG_MISSION_REWARD_REQ : IMessage
+{
+	public const int nMsgID = 26844458;
+
+	private bool bSubMessageFlag;
+
+	public int m_iMissionRecKey;
+
+	public CG_MISSION_REWARD_REQ()
+	{
+		this.bSubMessageFlag = false;
+	}
+
+	public override int GetID()
+	{
+		return CG_MISSION_REWARD_REQ.nMsgID;
+	}
+
+	public override string GetName()
+	{
+		return "CG_MISSION_REWARD_REQ";
+	}
+
+	public override int GetLength()
+	{
+		int num = 0;
+		if (!this.bSubMessageFlag)
+		{
+			num += Serializer.GetIntLength(CG_MISSION_REWARD_REQ.nMsgID);
+		}
+		num += Serializer.GetIntLength(this.m_iMissionRecKey);
+		return num;
+	}
+
+	public override void Save(BinaryWriter stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			stream.Write(IPAddress.HostToNetworkOrder(CG_MISSION_REWARD_REQ.nMsgID));
+		}
+		Serializer.SaveInt(stream, this.m_iMissionRecKey);
+	}
+
+	public override void Load(BinaryReader stream)
+	{
+		if (!this.bSubMessageFlag)
+		{
+			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (num != CG_MISSION_REWARD_REQ.nMsgID)
+			{
+				throw new XDRException("CG_MISSION_REWARD_REQ.Load() - Invalid message identifier");
+			}
+		}
+		this.m_iMissionRecKey = Serializer.LoadInt(stream);
+	}
+
+	public override void SetSubMessageFlag(bool bSubMessageFlag)
+	{
+		this.bSubMessageFlag = bSubMessageFlag;
+	}
+
+	public override bool GetSubMessageFlag()
+	{
+		return this.bSubMessageFlag;
+	}
+}
