@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Toast.LogNCrash.Implementation;
 using XDR;
 
 // Builds a guild member list reply, saves it as the server sends it and loads it back.
@@ -30,4 +31,22 @@ try
 catch (XDRException e)
 {
     Console.WriteLine($"XDRException: {e.Message}");
+}
+
+// Plays the game's part for the Log & Crash reporter: its logs go to the collector named in LogNCrashSettings.json.
+LogNCrashManager logger = LogNCrashManager.Instance;
+Console.WriteLine($"LogNCrash Init: {logger.Init()} (performance list: {logger.Performance})");
+logger.AddCustomField("guildName", "Aria's guild");
+logger.Info("example started");
+try
+{
+    new CG_GUILD_MEMBER_LIST_REQ().Load(new BinaryReader(new MemoryStream(bytes)));
+}
+catch (XDRException e)
+{
+    logger.Error("guild member list refused", e);
+}
+for (int i = 0; i < 2; i++)
+{
+    UnityEngine.Debug.LogError("guild member list is empty");
 }
