@@ -13,10 +13,7 @@ namespace UnityEngine
 
         public Object()
         {
-            lock (objects)
-            {
-                objects.Add(this);
-            }
+            objects.Add(this);
         }
 
         public static implicit operator bool(Object exists)
@@ -26,10 +23,7 @@ namespace UnityEngine
 
         public static Object FindObjectOfType(Type type)
         {
-            lock (objects)
-            {
-                return objects.Find(type.IsInstanceOfType);
-            }
+            return objects.Find(type.IsInstanceOfType);
         }
 
         public static void DontDestroyOnLoad(Object target)
