@@ -24,6 +24,7 @@ foreach (sGuildMemberInfo member in loaded.m_vecGuildMembers)
     Console.WriteLine($"  m_HSPSno={member.m_sUserKey.m_HSPSno} m_DBKey={member.m_sUserKey.m_DBKey} m_iUserLv={member.m_iUserLv} m_strUserName={member.m_strUserName}");
 }
 
+XDRException refusal = null;
 try
 {
     new CG_GUILD_MEMBER_LIST_REQ().Load(new BinaryReader(new MemoryStream(bytes)));
@@ -31,6 +32,7 @@ try
 catch (XDRException e)
 {
     Console.WriteLine($"XDRException: {e.Message}");
+    refusal = e;
 }
 
 // Plays the game's part for the Log & Crash reporter: its logs go to the collector named in LogNCrashSettings.json.
@@ -38,14 +40,7 @@ LogNCrashManager logger = LogNCrashManager.Instance;
 Console.WriteLine($"LogNCrash Init: {logger.Init()} (performance list: {logger.Performance})");
 logger.AddCustomField("guildName", "Aria's guild");
 logger.Info("example started");
-try
-{
-    new CG_GUILD_MEMBER_LIST_REQ().Load(new BinaryReader(new MemoryStream(bytes)));
-}
-catch (XDRException e)
-{
-    logger.Error("guild member list refused", e);
-}
+logger.Error("guild member list refused", refusal);
 for (int i = 0; i < 2; i++)
 {
     UnityEngine.Debug.LogError("guild member list is empty");
