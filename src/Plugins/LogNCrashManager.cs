@@ -99,6 +99,7 @@ namespace Toast.LogNCrash.Implementation {
 					StartCoroutine(LogNCrashReport("INFO", "performance log", null, null, true, url, "timeout", null));
 
 					UnityEngine.Debug.Log(url + ",timeout");
+					yield break;
 				} 
 				// wait until done - proceed when ready
 
@@ -203,11 +204,11 @@ namespace Toast.LogNCrash.Implementation {
 
 
 		private string StringRegex(string str) {
-			string pattern = @"\""";
+			string pattern = @"[""\\\x00-\x1F]";
 			if (str == null) {
 				return null;
 			} else {
-				return System.Text.RegularExpressions.Regex.Replace (str, pattern, "\\\"");
+				return System.Text.RegularExpressions.Regex.Replace (str, pattern, match => JSON.Escape (match.Value));
 			}
 		}
 		public void FillDeviceInfo() {
@@ -421,7 +422,7 @@ namespace Toast.LogNCrash.Implementation {
 						if (args == null || args.ExceptionObject == null) { return; }
 
 						System.Type type = args.ExceptionObject.GetType();
-						if (type != typeof(System.Exception)) { return; }
+						if (!typeof(System.Exception).IsAssignableFrom(type)) { return; }
 
 						System.Exception e = (System.Exception)args.ExceptionObject;
 						StackTrace trace = new StackTrace (e, true);
@@ -491,8 +492,8 @@ namespace Toast.LogNCrash.Implementation {
 						string messageString = e.Message.ToString();
 						string traceString = trace.ToString();
 
-						typeString = typeString.Split ('.') [1];
-						traceString = traceString.Split (' ') [4];
+						typeString = typeString.Substring (typeString.LastIndexOf ('.') + 1);
+						traceString = trace.FrameCount > 0 ? traceString.Split (' ') [4] : traceString;
 
 						string condition = typeString + ":" + messageString;
 
@@ -520,8 +521,8 @@ namespace Toast.LogNCrash.Implementation {
 						string messageString = e.Message.ToString();
 						string traceString = trace.ToString();
 
-						typeString = typeString.Split ('.') [1];
-						traceString = traceString.Split (' ') [4];
+						typeString = typeString.Substring (typeString.LastIndexOf ('.') + 1);
+						traceString = trace.FrameCount > 0 ? traceString.Split (' ') [4] : traceString;
 
 						string condition = typeString + ":" + messageString;
 
@@ -549,8 +550,8 @@ namespace Toast.LogNCrash.Implementation {
 						string messageString = e.Message.ToString();
 						string traceString = trace.ToString();
 
-						typeString = typeString.Split ('.') [1];
-						traceString = traceString.Split (' ') [4];
+						typeString = typeString.Substring (typeString.LastIndexOf ('.') + 1);
+						traceString = trace.FrameCount > 0 ? traceString.Split (' ') [4] : traceString;
 
 						string condition = typeString + ":" + messageString;
 
@@ -578,8 +579,8 @@ namespace Toast.LogNCrash.Implementation {
 						string messageString = e.Message.ToString();
 						string traceString = trace.ToString();
 
-						typeString = typeString.Split ('.') [1];
-						traceString = traceString.Split (' ') [4];
+						typeString = typeString.Substring (typeString.LastIndexOf ('.') + 1);
+						traceString = trace.FrameCount > 0 ? traceString.Split (' ') [4] : traceString;
 
 						string condition = typeString + ":" + messageString;
 
@@ -607,8 +608,8 @@ namespace Toast.LogNCrash.Implementation {
 						string messageString = e.Message.ToString();
 						string traceString = trace.ToString();
 
-						typeString = typeString.Split ('.') [1];
-						traceString = traceString.Split (' ') [4];
+						typeString = typeString.Substring (typeString.LastIndexOf ('.') + 1);
+						traceString = trace.FrameCount > 0 ? traceString.Split (' ') [4] : traceString;
 
 						string condition = typeString + ":" + messageString;
 

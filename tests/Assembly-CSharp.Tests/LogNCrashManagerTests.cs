@@ -55,9 +55,11 @@ public class LogNCrashManagerTests : IDisposable
             manager.Error("failed", e);
         }
         manager.exceptionDirectReport("{\"body\":\"direct\"}");
+        manager.Info("save failed:\n\tC:\\saves");
+        manager.Warn("save lost", new FileNotFoundException("gone"));
 
         List<JSONNode> logs = ReceivedLogs();
-        Assert.Equal(3, logs.Count);
+        Assert.Equal(5, logs.Count);
         Assert.Equal("INFO", (string)logs[0]["logLevel"]);
         Assert.Equal("hello", (string)logs[0]["body"]);
         Assert.Equal(LogNCrashSettings.GetterAppKey, (string)logs[0]["projectName"]);
@@ -69,6 +71,8 @@ public class LogNCrashManagerTests : IDisposable
         Assert.True(logs[1]["guild"] == null);
         Assert.StartsWith("InvalidOperationException:broken\n", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(logs[1]["DmpData"])));
         Assert.Equal("{\"body\":\"direct\"}", received.ToString().Split('\n')[2].TrimEnd('\r'));
+        Assert.Equal("save failed:\n\tC:\\saves", (string)logs[3]["body"]);
+        Assert.StartsWith("FileNotFoundException:gone\n", System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(logs[4]["DmpData"])));
     }
 
     [Fact]
@@ -85,14 +89,20 @@ public class LogNCrashManagerTests : IDisposable
         UnityEngine.Debug.LogWarning("warning " + condition);
         LogNCrashSettings.GetterWarn = true;
         UnityEngine.Debug.LogException(new ArgumentException(condition));
+        for (int i = 0; i < 2; i++)
+        {
+            System.Runtime.ExceptionServices.ExceptionHandling.RaiseAppDomainUnhandledExceptionEvent(new KeyNotFoundException(condition));
+        }
 
         List<JSONNode> logs = ReceivedLogs();
-        Assert.Equal(2, logs.Count);
+        Assert.Equal(3, logs.Count);
         Assert.Equal(condition, (string)logs[0]["body"]);
         Assert.Equal("ERROR", (string)logs[0]["logLevel"]);
         Assert.Equal("CRASH", (string)logs[0]["logType"]);
         Assert.Equal("ArgumentException: " + condition, (string)logs[1]["body"]);
         Assert.Equal("FATAL", (string)logs[1]["logLevel"]);
+        Assert.Equal("System.Collections.Generic.KeyNotFoundException", (string)logs[2]["body"]);
+        Assert.Equal("Unresolved", (string)logs[2]["logLevel"]);
     }
 
     [Fact]
@@ -131,6 +141,17 @@ public class LogNCrashManagerTests : IDisposable
         Assert.Equal("200", (string)logs[0]["Status"]);
         Assert.Equal(missing, (string)logs[1]["Url"]);
         Assert.Equal("404 Not Found", (string)logs[1]["Status"]);
+
+        var silent = new TcpListener(IPAddress.Loopback, 0);
+        silent.Start();
+        string slow = "http://127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/slow";
+        manager.StartCoroutine(manager.getPerformance(slow, 0.1f));
+        silent.Stop();
+
+        logs = ReceivedLogs();
+        Assert.Equal(3, logs.Count);
+        Assert.Equal(slow, (string)logs[2]["Url"]);
+        Assert.Equal("timeout", (string)logs[2]["Latency"]);
     }
 
     [Fact]
