@@ -9,7 +9,7 @@ public sealed class CG_CONSUME_ITEM_SELL_REQ : XDR.IMessage
 	}
 	public override int GetID()
 	{
-		return 188982010;
+		return nMsgID;
 	}
 	public override string GetName()
 	{
@@ -20,7 +20,7 @@ public sealed class CG_CONSUME_ITEM_SELL_REQ : XDR.IMessage
 		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			length += XDR.Translator.Serializer.GetIntLength(188982010);
+			length += XDR.Translator.Serializer.GetIntLength(nMsgID);
 		}
 		return length + XDR.Translator.Serializer.GetMessageLength(this.m_SellItem);
 	}
@@ -28,7 +28,7 @@ public sealed class CG_CONSUME_ITEM_SELL_REQ : XDR.IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(System.Net.IPAddress.HostToNetworkOrder(188982010));
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		XDR.Translator.Serializer.SaveMessage(stream, this.m_SellItem);
 	}
@@ -37,7 +37,7 @@ public sealed class CG_CONSUME_ITEM_SELL_REQ : XDR.IMessage
 		if (!this.bSubMessageFlag)
 		{
 			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (msgId != 188982010)
+			if (msgId != nMsgID)
 			{
 				throw new XDR.XDRException("CG_CONSUME_ITEM_SELL_REQ.Load() - Invalid message identifier");
 			}

@@ -10,7 +10,7 @@ public sealed class CG_CONSUME_ITEM_SELL_RET : XDR.IMessage
 	}
 	public override int GetID()
 	{
-		return 122075210;
+		return nMsgID;
 	}
 	public override string GetName()
 	{
@@ -21,7 +21,7 @@ public sealed class CG_CONSUME_ITEM_SELL_RET : XDR.IMessage
 		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			length += XDR.Translator.Serializer.GetIntLength(122075210);
+			length += XDR.Translator.Serializer.GetIntLength(nMsgID);
 		}
 		length += XDR.Translator.Serializer.GetIntLength(this.m_eRet);
 		return length + XDR.Translator.Serializer.GetIntLength(this.m_SellMoney);
@@ -30,7 +30,7 @@ public sealed class CG_CONSUME_ITEM_SELL_RET : XDR.IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(System.Net.IPAddress.HostToNetworkOrder(122075210));
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		XDR.Translator.Serializer.SaveInt(stream, this.m_eRet);
 		XDR.Translator.Serializer.SaveInt(stream, this.m_SellMoney);
@@ -40,7 +40,7 @@ public sealed class CG_CONSUME_ITEM_SELL_RET : XDR.IMessage
 		if (!this.bSubMessageFlag)
 		{
 			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (msgId != 122075210)
+			if (msgId != nMsgID)
 			{
 				throw new XDR.XDRException("CG_CONSUME_ITEM_SELL_RET.Load() - Invalid message identifier");
 			}

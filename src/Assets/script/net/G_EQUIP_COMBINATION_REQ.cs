@@ -9,7 +9,7 @@ public sealed class CG_EQUIP_COMBINATION_REQ : XDR.IMessage
 	}
 	public override int GetID()
 	{
-		return 112101306;
+		return nMsgID;
 	}
 	public override string GetName()
 	{
@@ -20,16 +20,12 @@ public sealed class CG_EQUIP_COMBINATION_REQ : XDR.IMessage
 		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			length += XDR.Translator.Serializer.GetIntLength(112101306);
+			length += XDR.Translator.Serializer.GetIntLength(nMsgID);
 		}
 		length += 4;
-		System.Collections.Generic.LinkedList<short>.Enumerator enumerator = this.m_listSlot.GetEnumerator();
+		foreach (short current in this.m_listSlot)
 		{
-			while (enumerator.MoveNext())
-			{
-				short current = enumerator.Current;
-				length += XDR.Translator.Serializer.GetShortLength(current);
-			}
+			length += XDR.Translator.Serializer.GetShortLength(current);
 		}
 		return length;
 	}
@@ -37,16 +33,12 @@ public sealed class CG_EQUIP_COMBINATION_REQ : XDR.IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(System.Net.IPAddress.HostToNetworkOrder(112101306));
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		stream.Write(System.Net.IPAddress.HostToNetworkOrder(this.m_listSlot.Count));
-		System.Collections.Generic.LinkedList<short>.Enumerator enumerator = this.m_listSlot.GetEnumerator();
+		foreach (short current in this.m_listSlot)
 		{
-			while (enumerator.MoveNext())
-			{
-				short current = enumerator.Current;
-				XDR.Translator.Serializer.SaveShort(stream, current);
-			}
+			XDR.Translator.Serializer.SaveShort(stream, current);
 		}
 	}
 	public override void Load(System.IO.BinaryReader stream)
@@ -54,7 +46,7 @@ public sealed class CG_EQUIP_COMBINATION_REQ : XDR.IMessage
 		if (!this.bSubMessageFlag)
 		{
 			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (msgId != 112101306)
+			if (msgId != nMsgID)
 			{
 				throw new XDR.XDRException("CG_EQUIP_COMBINATION_REQ.Load() - Invalid message identifier");
 			}

@@ -10,7 +10,7 @@ public sealed class CG_EQUIP_COMBINATION_RET : XDR.IMessage
 	}
 	public override int GetID()
 	{
-		return 19167786;
+		return nMsgID;
 	}
 	public override string GetName()
 	{
@@ -21,7 +21,7 @@ public sealed class CG_EQUIP_COMBINATION_RET : XDR.IMessage
 		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			length += XDR.Translator.Serializer.GetIntLength(19167786);
+			length += XDR.Translator.Serializer.GetIntLength(nMsgID);
 		}
 		length += XDR.Translator.Serializer.GetIntLength(this.m_eRet);
 		return length + XDR.Translator.Serializer.GetMessageLength(this.m_sItem);
@@ -30,7 +30,7 @@ public sealed class CG_EQUIP_COMBINATION_RET : XDR.IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(System.Net.IPAddress.HostToNetworkOrder(19167786));
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		XDR.Translator.Serializer.SaveInt(stream, this.m_eRet);
 		XDR.Translator.Serializer.SaveMessage(stream, this.m_sItem);
@@ -40,7 +40,7 @@ public sealed class CG_EQUIP_COMBINATION_RET : XDR.IMessage
 		if (!this.bSubMessageFlag)
 		{
 			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (msgId != 19167786)
+			if (msgId != nMsgID)
 			{
 				throw new XDR.XDRException("CG_EQUIP_COMBINATION_RET.Load() - Invalid message identifier");
 			}

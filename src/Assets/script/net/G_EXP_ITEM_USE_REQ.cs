@@ -11,7 +11,7 @@ public sealed class CG_EXP_ITEM_USE_REQ : XDR.IMessage
 	}
 	public override int GetID()
 	{
-		return 26873482;
+		return nMsgID;
 	}
 	public override string GetName()
 	{
@@ -22,18 +22,14 @@ public sealed class CG_EXP_ITEM_USE_REQ : XDR.IMessage
 		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			length += XDR.Translator.Serializer.GetIntLength(26873482);
+			length += XDR.Translator.Serializer.GetIntLength(nMsgID);
 		}
 		length += XDR.Translator.Serializer.GetShortLength(this.m_HeroSlot);
 		length += XDR.Translator.Serializer.GetShortLength(this.m_LuckyExpSlot);
 		length += 4;
-		System.Collections.Generic.LinkedList<sConsumeItemUse>.Enumerator enumerator = this.m_listUseItem.GetEnumerator();
+		foreach (XDR.IMessage current in this.m_listUseItem)
 		{
-			while (enumerator.MoveNext())
-			{
-				XDR.IMessage current = enumerator.Current;
-				length += XDR.Translator.Serializer.GetMessageLength(current);
-			}
+			length += XDR.Translator.Serializer.GetMessageLength(current);
 		}
 		return length;
 	}
@@ -41,18 +37,14 @@ public sealed class CG_EXP_ITEM_USE_REQ : XDR.IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(System.Net.IPAddress.HostToNetworkOrder(26873482));
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		XDR.Translator.Serializer.SaveShort(stream, this.m_HeroSlot);
 		XDR.Translator.Serializer.SaveShort(stream, this.m_LuckyExpSlot);
 		stream.Write(System.Net.IPAddress.HostToNetworkOrder(this.m_listUseItem.Count));
-		System.Collections.Generic.LinkedList<sConsumeItemUse>.Enumerator enumerator = this.m_listUseItem.GetEnumerator();
+		foreach (XDR.IMessage current in this.m_listUseItem)
 		{
-			while (enumerator.MoveNext())
-			{
-				XDR.IMessage current = enumerator.Current;
-				XDR.Translator.Serializer.SaveMessage(stream, current);
-			}
+			XDR.Translator.Serializer.SaveMessage(stream, current);
 		}
 	}
 	public override void Load(System.IO.BinaryReader stream)
@@ -60,7 +52,7 @@ public sealed class CG_EXP_ITEM_USE_REQ : XDR.IMessage
 		if (!this.bSubMessageFlag)
 		{
 			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (msgId != 26873482)
+			if (msgId != nMsgID)
 			{
 				throw new XDR.XDRException("CG_EXP_ITEM_USE_REQ.Load() - Invalid message identifier");
 			}

@@ -11,7 +11,7 @@ public sealed class CG_EXP_ITEM_USE_RET : XDR.IMessage
 	}
 	public override int GetID()
 	{
-		return 31911066;
+		return nMsgID;
 	}
 	public override string GetName()
 	{
@@ -22,18 +22,14 @@ public sealed class CG_EXP_ITEM_USE_RET : XDR.IMessage
 		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			length += XDR.Translator.Serializer.GetIntLength(31911066);
+			length += XDR.Translator.Serializer.GetIntLength(nMsgID);
 		}
 		length += XDR.Translator.Serializer.GetIntLength(this.m_eRet);
 		length += XDR.Translator.Serializer.GetShortLength(this.m_HeroSlot);
 		length += 4;
-		System.Collections.Generic.LinkedList<sConsumeItemUse>.Enumerator enumerator = this.m_listDelItems.GetEnumerator();
+		foreach (XDR.IMessage current in this.m_listDelItems)
 		{
-			while (enumerator.MoveNext())
-			{
-				XDR.IMessage current = enumerator.Current;
-				length += XDR.Translator.Serializer.GetMessageLength(current);
-			}
+			length += XDR.Translator.Serializer.GetMessageLength(current);
 		}
 		return length;
 	}
@@ -41,18 +37,14 @@ public sealed class CG_EXP_ITEM_USE_RET : XDR.IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(System.Net.IPAddress.HostToNetworkOrder(31911066));
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		XDR.Translator.Serializer.SaveInt(stream, this.m_eRet);
 		XDR.Translator.Serializer.SaveShort(stream, this.m_HeroSlot);
 		stream.Write(System.Net.IPAddress.HostToNetworkOrder(this.m_listDelItems.Count));
-		System.Collections.Generic.LinkedList<sConsumeItemUse>.Enumerator enumerator = this.m_listDelItems.GetEnumerator();
+		foreach (XDR.IMessage current in this.m_listDelItems)
 		{
-			while (enumerator.MoveNext())
-			{
-				XDR.IMessage current = enumerator.Current;
-				XDR.Translator.Serializer.SaveMessage(stream, current);
-			}
+			XDR.Translator.Serializer.SaveMessage(stream, current);
 		}
 	}
 	public override void Load(System.IO.BinaryReader stream)
@@ -60,7 +52,7 @@ public sealed class CG_EXP_ITEM_USE_RET : XDR.IMessage
 		if (!this.bSubMessageFlag)
 		{
 			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (msgId != 31911066)
+			if (msgId != nMsgID)
 			{
 				throw new XDR.XDRException("CG_EXP_ITEM_USE_RET.Load() - Invalid message identifier");
 			}

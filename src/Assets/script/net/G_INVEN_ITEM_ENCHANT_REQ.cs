@@ -9,7 +9,7 @@ public sealed class CG_INVEN_ITEM_ENCHANT_REQ : XDR.IMessage
 	}
 	public override int GetID()
 	{
-		return 114721194;
+		return nMsgID;
 	}
 	public override string GetName()
 	{
@@ -20,7 +20,7 @@ public sealed class CG_INVEN_ITEM_ENCHANT_REQ : XDR.IMessage
 		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			length += XDR.Translator.Serializer.GetIntLength(114721194);
+			length += XDR.Translator.Serializer.GetIntLength(nMsgID);
 		}
 		return length + XDR.Translator.Serializer.GetShortLength(this.m_ItemSlot);
 	}
@@ -28,7 +28,7 @@ public sealed class CG_INVEN_ITEM_ENCHANT_REQ : XDR.IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(System.Net.IPAddress.HostToNetworkOrder(114721194));
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		XDR.Translator.Serializer.SaveShort(stream, this.m_ItemSlot);
 	}
@@ -37,7 +37,7 @@ public sealed class CG_INVEN_ITEM_ENCHANT_REQ : XDR.IMessage
 		if (!this.bSubMessageFlag)
 		{
 			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (msgId != 114721194)
+			if (msgId != nMsgID)
 			{
 				throw new XDR.XDRException("CG_INVEN_ITEM_ENCHANT_REQ.Load() - Invalid message identifier");
 			}

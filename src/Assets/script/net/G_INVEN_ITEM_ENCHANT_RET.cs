@@ -11,7 +11,7 @@ public sealed class CG_INVEN_ITEM_ENCHANT_RET : XDR.IMessage
 	}
 	public override int GetID()
 	{
-		return 185337162;
+		return nMsgID;
 	}
 	public override string GetName()
 	{
@@ -22,7 +22,7 @@ public sealed class CG_INVEN_ITEM_ENCHANT_RET : XDR.IMessage
 		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			length += XDR.Translator.Serializer.GetIntLength(185337162);
+			length += XDR.Translator.Serializer.GetIntLength(nMsgID);
 		}
 		length += XDR.Translator.Serializer.GetIntLength(this.m_eRet);
 		length += XDR.Translator.Serializer.GetBooleanLength(this.m_bSuccess);
@@ -32,7 +32,7 @@ public sealed class CG_INVEN_ITEM_ENCHANT_RET : XDR.IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(System.Net.IPAddress.HostToNetworkOrder(185337162));
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		XDR.Translator.Serializer.SaveInt(stream, this.m_eRet);
 		XDR.Translator.Serializer.SaveBoolean(stream, this.m_bSuccess);
@@ -43,7 +43,7 @@ public sealed class CG_INVEN_ITEM_ENCHANT_RET : XDR.IMessage
 		if (!this.bSubMessageFlag)
 		{
 			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (msgId != 185337162)
+			if (msgId != nMsgID)
 			{
 				throw new XDR.XDRException("CG_INVEN_ITEM_ENCHANT_RET.Load() - Invalid message identifier");
 			}

@@ -9,7 +9,7 @@ public sealed class CG_ITEM_HEROPIECE_USE_REQ : XDR.IMessage
 	}
 	public override int GetID()
 	{
-		return 181803386;
+		return nMsgID;
 	}
 	public override string GetName()
 	{
@@ -20,7 +20,7 @@ public sealed class CG_ITEM_HEROPIECE_USE_REQ : XDR.IMessage
 		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			length += XDR.Translator.Serializer.GetIntLength(181803386);
+			length += XDR.Translator.Serializer.GetIntLength(nMsgID);
 		}
 		return length + XDR.Translator.Serializer.GetShortLength(this.m_Slot);
 	}
@@ -28,7 +28,7 @@ public sealed class CG_ITEM_HEROPIECE_USE_REQ : XDR.IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(System.Net.IPAddress.HostToNetworkOrder(181803386));
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		XDR.Translator.Serializer.SaveShort(stream, this.m_Slot);
 	}
@@ -37,7 +37,7 @@ public sealed class CG_ITEM_HEROPIECE_USE_REQ : XDR.IMessage
 		if (!this.bSubMessageFlag)
 		{
 			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (msgId != 181803386)
+			if (msgId != nMsgID)
 			{
 				throw new XDR.XDRException("CG_ITEM_HEROPIECE_USE_REQ.Load() - Invalid message identifier");
 			}

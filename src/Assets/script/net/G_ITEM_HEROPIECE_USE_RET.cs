@@ -11,7 +11,7 @@ public sealed class CG_ITEM_HEROPIECE_USE_RET : XDR.IMessage
 	}
 	public override int GetID()
 	{
-		return 91110474;
+		return nMsgID;
 	}
 	public override string GetName()
 	{
@@ -22,7 +22,7 @@ public sealed class CG_ITEM_HEROPIECE_USE_RET : XDR.IMessage
 		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			length += XDR.Translator.Serializer.GetIntLength(91110474);
+			length += XDR.Translator.Serializer.GetIntLength(nMsgID);
 		}
 		length += XDR.Translator.Serializer.GetIntLength(this.m_eRet);
 		length += XDR.Translator.Serializer.GetMessageLength(this.m_DelItem);
@@ -32,7 +32,7 @@ public sealed class CG_ITEM_HEROPIECE_USE_RET : XDR.IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(System.Net.IPAddress.HostToNetworkOrder(91110474));
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		XDR.Translator.Serializer.SaveInt(stream, this.m_eRet);
 		XDR.Translator.Serializer.SaveMessage(stream, this.m_DelItem);
@@ -43,7 +43,7 @@ public sealed class CG_ITEM_HEROPIECE_USE_RET : XDR.IMessage
 		if (!this.bSubMessageFlag)
 		{
 			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (msgId != 91110474)
+			if (msgId != nMsgID)
 			{
 				throw new XDR.XDRException("CG_ITEM_HEROPIECE_USE_RET.Load() - Invalid message identifier");
 			}

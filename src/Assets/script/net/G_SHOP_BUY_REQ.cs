@@ -9,7 +9,7 @@ public sealed class CG_SHOP_BUY_REQ : XDR.IMessage
 	}
 	public override int GetID()
 	{
-		return 81876698;
+		return nMsgID;
 	}
 	public override string GetName()
 	{
@@ -20,7 +20,7 @@ public sealed class CG_SHOP_BUY_REQ : XDR.IMessage
 		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			length += XDR.Translator.Serializer.GetIntLength(81876698);
+			length += XDR.Translator.Serializer.GetIntLength(nMsgID);
 		}
 		return length + XDR.Translator.Serializer.GetIntLength(this.m_Reckey);
 	}
@@ -28,7 +28,7 @@ public sealed class CG_SHOP_BUY_REQ : XDR.IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(System.Net.IPAddress.HostToNetworkOrder(81876698));
+			stream.Write(System.Net.IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		XDR.Translator.Serializer.SaveInt(stream, this.m_Reckey);
 	}
@@ -37,7 +37,7 @@ public sealed class CG_SHOP_BUY_REQ : XDR.IMessage
 		if (!this.bSubMessageFlag)
 		{
 			int msgId = System.Net.IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (msgId != 81876698)
+			if (msgId != nMsgID)
 			{
 				throw new XDR.XDRException("CG_SHOP_BUY_REQ.Load() - Invalid message identifier");
 			}
