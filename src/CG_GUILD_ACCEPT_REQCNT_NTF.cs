@@ -20,7 +20,7 @@ public sealed class CG_GUILD_ACCEPT_REQCNT_NTF : IMessage
 
 	public override int GetID()
 	{
-		return 25111690;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -30,20 +30,20 @@ public sealed class CG_GUILD_ACCEPT_REQCNT_NTF : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(25111690);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetLongLength(this.m_i64Gid);
-		return num + Serializer.GetIntLength(this.m_iAcceptWaitCnt);
+		length += Serializer.GetLongLength(this.m_i64Gid);
+		return length + Serializer.GetIntLength(this.m_iAcceptWaitCnt);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(25111690));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveLong(stream, this.m_i64Gid);
 		Serializer.SaveInt(stream, this.m_iAcceptWaitCnt);
@@ -53,8 +53,8 @@ public sealed class CG_GUILD_ACCEPT_REQCNT_NTF : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 25111690)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_ACCEPT_REQCNT_NTF.Load() - Invalid message identifier");
 			}

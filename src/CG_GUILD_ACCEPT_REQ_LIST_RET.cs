@@ -22,7 +22,7 @@ public sealed class CG_GUILD_ACCEPT_REQ_LIST_RET : IMessage
 
 	public override int GetID()
 	{
-		return 212052266;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -32,25 +32,25 @@ public sealed class CG_GUILD_ACCEPT_REQ_LIST_RET : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(212052266);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetIntLength(this.m_eRet);
-		num += 4;
+		length += Serializer.GetIntLength(this.m_eRet);
+		length += 4;
 		foreach (IMessage current in this.m_vecJoinReqUsers)
 		{
-			num += Serializer.GetMessageLength(current);
+			length += Serializer.GetMessageLength(current);
 		}
-		return num;
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(212052266));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveInt(stream, this.m_eRet);
 		stream.Write(IPAddress.HostToNetworkOrder(this.m_vecJoinReqUsers.Count));
@@ -64,20 +64,20 @@ public sealed class CG_GUILD_ACCEPT_REQ_LIST_RET : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 212052266)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_ACCEPT_REQ_LIST_RET.Load() - Invalid message identifier");
 			}
 		}
 		this.m_eRet = Serializer.LoadInt(stream);
 		this.m_vecJoinReqUsers.Clear();
-		int num2 = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-		for (int i = 0; i < num2; i++)
+		int count = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+		for (int i = 0; i < count; i++)
 		{
-			sGuildJoinRequestUser sGuildJoinRequestUser = new sGuildJoinRequestUser();
-			Serializer.LoadMessage(stream, sGuildJoinRequestUser);
-			this.m_vecJoinReqUsers.Add(sGuildJoinRequestUser);
+			sGuildJoinRequestUser item = new sGuildJoinRequestUser();
+			Serializer.LoadMessage(stream, item);
+			this.m_vecJoinReqUsers.Add(item);
 		}
 	}
 

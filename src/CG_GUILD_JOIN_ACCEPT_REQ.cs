@@ -20,7 +20,7 @@ public sealed class CG_GUILD_JOIN_ACCEPT_REQ : IMessage
 
 	public override int GetID()
 	{
-		return 163184074;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -30,20 +30,20 @@ public sealed class CG_GUILD_JOIN_ACCEPT_REQ : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(163184074);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetLongLength(this.m_TargetDBKey);
-		return num + Serializer.GetBooleanLength(this.m_bAccept);
+		length += Serializer.GetLongLength(this.m_TargetDBKey);
+		return length + Serializer.GetBooleanLength(this.m_bAccept);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(163184074));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveLong(stream, this.m_TargetDBKey);
 		Serializer.SaveBoolean(stream, this.m_bAccept);
@@ -53,8 +53,8 @@ public sealed class CG_GUILD_JOIN_ACCEPT_REQ : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 163184074)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_JOIN_ACCEPT_REQ.Load() - Invalid message identifier");
 			}

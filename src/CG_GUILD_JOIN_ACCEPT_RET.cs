@@ -22,7 +22,7 @@ public sealed class CG_GUILD_JOIN_ACCEPT_RET : IMessage
 
 	public override int GetID()
 	{
-		return 109527434;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -32,20 +32,20 @@ public sealed class CG_GUILD_JOIN_ACCEPT_RET : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(109527434);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetIntLength(this.m_eRet);
-		return num + Serializer.GetLongLength(this.m_TargetDBKey) + Serializer.GetBooleanLength(this.m_bAccept);
+		length += Serializer.GetIntLength(this.m_eRet);
+		return length + Serializer.GetLongLength(this.m_TargetDBKey) + Serializer.GetBooleanLength(this.m_bAccept);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(109527434));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveInt(stream, this.m_eRet);
 		Serializer.SaveLong(stream, this.m_TargetDBKey);
@@ -56,8 +56,8 @@ public sealed class CG_GUILD_JOIN_ACCEPT_RET : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 109527434)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_JOIN_ACCEPT_RET.Load() - Invalid message identifier");
 			}

@@ -20,7 +20,7 @@ public sealed class CG_GUILD_MEMBER_BANISH_REQ : IMessage
 
 	public override int GetID()
 	{
-		return 111962106;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -30,20 +30,20 @@ public sealed class CG_GUILD_MEMBER_BANISH_REQ : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(111962106);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetLongLength(this.m_i64Gid);
-		return num + Serializer.GetLongLength(this.m_BanishDBKey);
+		length += Serializer.GetLongLength(this.m_i64Gid);
+		return length + Serializer.GetLongLength(this.m_BanishDBKey);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(111962106));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveLong(stream, this.m_i64Gid);
 		Serializer.SaveLong(stream, this.m_BanishDBKey);
@@ -53,8 +53,8 @@ public sealed class CG_GUILD_MEMBER_BANISH_REQ : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 111962106)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_MEMBER_BANISH_REQ.Load() - Invalid message identifier");
 			}

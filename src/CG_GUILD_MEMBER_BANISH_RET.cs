@@ -20,7 +20,7 @@ public sealed class CG_GUILD_MEMBER_BANISH_RET : IMessage
 
 	public override int GetID()
 	{
-		return 126916842;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -30,20 +30,20 @@ public sealed class CG_GUILD_MEMBER_BANISH_RET : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(126916842);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetIntLength(this.m_eRet);
-		return num + Serializer.GetLongLength(this.m_BanishDBKey);
+		length += Serializer.GetIntLength(this.m_eRet);
+		return length + Serializer.GetLongLength(this.m_BanishDBKey);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(126916842));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveInt(stream, this.m_eRet);
 		Serializer.SaveLong(stream, this.m_BanishDBKey);
@@ -53,8 +53,8 @@ public sealed class CG_GUILD_MEMBER_BANISH_RET : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 126916842)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_MEMBER_BANISH_RET.Load() - Invalid message identifier");
 			}

@@ -20,7 +20,7 @@ public sealed class CG_GUILD_MEMBER_LIST_REQ : IMessage
 
 	public override int GetID()
 	{
-		return 149885258;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -30,20 +30,20 @@ public sealed class CG_GUILD_MEMBER_LIST_REQ : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(149885258);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetLongLength(this.m_i64Gid);
-		return num + Serializer.GetBooleanLength(this.m_bForShare);
+		length += Serializer.GetLongLength(this.m_i64Gid);
+		return length + Serializer.GetBooleanLength(this.m_bForShare);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(149885258));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveLong(stream, this.m_i64Gid);
 		Serializer.SaveBoolean(stream, this.m_bForShare);
@@ -53,8 +53,8 @@ public sealed class CG_GUILD_MEMBER_LIST_REQ : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 149885258)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_MEMBER_LIST_REQ.Load() - Invalid message identifier");
 			}

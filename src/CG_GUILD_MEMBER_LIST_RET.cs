@@ -24,7 +24,7 @@ public sealed class CG_GUILD_MEMBER_LIST_RET : IMessage
 
 	public override int GetID()
 	{
-		return 192231146;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -34,25 +34,25 @@ public sealed class CG_GUILD_MEMBER_LIST_RET : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(192231146);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetIntLength(this.m_eRet);
-		num += 4;
+		length += Serializer.GetIntLength(this.m_eRet);
+		length += 4;
 		foreach (IMessage current in this.m_vecGuildMembers)
 		{
-			num += Serializer.GetMessageLength(current);
+			length += Serializer.GetMessageLength(current);
 		}
-		return num + Serializer.GetBooleanLength(this.m_bForShare);
+		return length + Serializer.GetBooleanLength(this.m_bForShare);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(192231146));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveInt(stream, this.m_eRet);
 		stream.Write(IPAddress.HostToNetworkOrder(this.m_vecGuildMembers.Count));
@@ -67,20 +67,20 @@ public sealed class CG_GUILD_MEMBER_LIST_RET : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 192231146)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_MEMBER_LIST_RET.Load() - Invalid message identifier");
 			}
 		}
 		this.m_eRet = Serializer.LoadInt(stream);
 		this.m_vecGuildMembers.Clear();
-		int num2 = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-		for (int i = 0; i < num2; i++)
+		int count = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+		for (int i = 0; i < count; i++)
 		{
-			sGuildMemberInfo sGuildMemberInfo = new sGuildMemberInfo();
-			Serializer.LoadMessage(stream, sGuildMemberInfo);
-			this.m_vecGuildMembers.Add(sGuildMemberInfo);
+			sGuildMemberInfo item = new sGuildMemberInfo();
+			Serializer.LoadMessage(stream, item);
+			this.m_vecGuildMembers.Add(item);
 		}
 		this.m_bForShare = Serializer.LoadBoolean(stream);
 	}

@@ -20,7 +20,7 @@ public sealed class CG_GUILD_NOTICE_MODIFY_REQ : IMessage
 
 	public override int GetID()
 	{
-		return 216703882;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -30,20 +30,20 @@ public sealed class CG_GUILD_NOTICE_MODIFY_REQ : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(216703882);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetLongLength(this.m_i64Gid);
-		return num + Serializer.GetStringLength(this.m_strGuildNotice, "utf-8");
+		length += Serializer.GetLongLength(this.m_i64Gid);
+		return length + Serializer.GetStringLength(this.m_strGuildNotice, "utf-8");
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(216703882));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveLong(stream, this.m_i64Gid);
 		Serializer.SaveString(stream, this.m_strGuildNotice, "utf-8");
@@ -53,8 +53,8 @@ public sealed class CG_GUILD_NOTICE_MODIFY_REQ : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 216703882)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_NOTICE_MODIFY_REQ.Load() - Invalid message identifier");
 			}

@@ -18,7 +18,7 @@ public sealed class CG_GUILD_SECEDE_REQ : IMessage
 
 	public override int GetID()
 	{
-		return 112151098;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -28,19 +28,19 @@ public sealed class CG_GUILD_SECEDE_REQ : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(112151098);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		return num + Serializer.GetLongLength(this.m_i64MyGid);
+		return length + Serializer.GetLongLength(this.m_i64MyGid);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(112151098));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveLong(stream, this.m_i64MyGid);
 	}
@@ -49,8 +49,8 @@ public sealed class CG_GUILD_SECEDE_REQ : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 112151098)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_SECEDE_REQ.Load() - Invalid message identifier");
 			}

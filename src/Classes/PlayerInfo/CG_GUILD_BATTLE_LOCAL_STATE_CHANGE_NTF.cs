@@ -22,7 +22,7 @@ public sealed class CG_GUILD_BATTLE_LOCAL_STATE_CHANGE_NTF : IMessage
 
 	public override int GetID()
 	{
-		return 155876138;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -32,21 +32,21 @@ public sealed class CG_GUILD_BATTLE_LOCAL_STATE_CHANGE_NTF : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(155876138);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetIntLength(this.m_iLocalID);
-		num += Serializer.GetBooleanLength(this.m_bProgress);
-		return num + Serializer.GetMessageLength(this.m_s1stRanker);
+		length += Serializer.GetIntLength(this.m_iLocalID);
+		length += Serializer.GetBooleanLength(this.m_bProgress);
+		return length + Serializer.GetMessageLength(this.m_s1stRanker);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(155876138));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveInt(stream, this.m_iLocalID);
 		Serializer.SaveBoolean(stream, this.m_bProgress);
@@ -57,8 +57,8 @@ public sealed class CG_GUILD_BATTLE_LOCAL_STATE_CHANGE_NTF : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 155876138)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_BATTLE_LOCAL_STATE_CHANGE_NTF.Load() - Invalid message identifier");
 			}

@@ -22,7 +22,7 @@ public sealed class CG_GUILD_BATTLE_NOTICE_NTF : IMessage
 
 	public override int GetID()
 	{
-		return 241992714;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -32,21 +32,21 @@ public sealed class CG_GUILD_BATTLE_NOTICE_NTF : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(241992714);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetLongLength(this.m_i64Gid);
-		num += Serializer.GetIntLength(this.m_iLocalID);
-		return num + Serializer.GetStringLength(this.m_strBattleNotice, "utf-8");
+		length += Serializer.GetLongLength(this.m_i64Gid);
+		length += Serializer.GetIntLength(this.m_iLocalID);
+		return length + Serializer.GetStringLength(this.m_strBattleNotice, "utf-8");
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(241992714));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveLong(stream, this.m_i64Gid);
 		Serializer.SaveInt(stream, this.m_iLocalID);
@@ -57,8 +57,8 @@ public sealed class CG_GUILD_BATTLE_NOTICE_NTF : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 241992714)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_BATTLE_NOTICE_NTF.Load() - Invalid message identifier");
 			}

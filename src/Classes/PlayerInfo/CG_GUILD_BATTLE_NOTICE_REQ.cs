@@ -18,7 +18,7 @@ public sealed class CG_GUILD_BATTLE_NOTICE_REQ : IMessage
 
 	public override int GetID()
 	{
-		return 121958938;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -28,19 +28,19 @@ public sealed class CG_GUILD_BATTLE_NOTICE_REQ : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(121958938);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		return num + Serializer.GetIntLength(this.m_iLocalID);
+		return length + Serializer.GetIntLength(this.m_iLocalID);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(121958938));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveInt(stream, this.m_iLocalID);
 	}
@@ -49,8 +49,8 @@ public sealed class CG_GUILD_BATTLE_NOTICE_REQ : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 121958938)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_BATTLE_NOTICE_REQ.Load() - Invalid message identifier");
 			}

@@ -20,7 +20,7 @@ public sealed class CG_GUILD_BATTLE_NOTICE_SET_REQ : IMessage
 
 	public override int GetID()
 	{
-		return 231883210;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -30,20 +30,20 @@ public sealed class CG_GUILD_BATTLE_NOTICE_SET_REQ : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(231883210);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetIntLength(this.m_iLocalID);
-		return num + Serializer.GetStringLength(this.m_strBattleNotice, "utf-8");
+		length += Serializer.GetIntLength(this.m_iLocalID);
+		return length + Serializer.GetStringLength(this.m_strBattleNotice, "utf-8");
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(231883210));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveInt(stream, this.m_iLocalID);
 		Serializer.SaveString(stream, this.m_strBattleNotice, "utf-8");
@@ -53,8 +53,8 @@ public sealed class CG_GUILD_BATTLE_NOTICE_SET_REQ : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 231883210)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_BATTLE_NOTICE_SET_REQ.Load() - Invalid message identifier");
 			}

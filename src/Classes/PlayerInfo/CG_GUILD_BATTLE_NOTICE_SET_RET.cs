@@ -18,7 +18,7 @@ public sealed class CG_GUILD_BATTLE_NOTICE_SET_RET : IMessage
 
 	public override int GetID()
 	{
-		return 2811322;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -28,19 +28,19 @@ public sealed class CG_GUILD_BATTLE_NOTICE_SET_RET : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(2811322);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		return num + Serializer.GetIntLength(this.m_eRet);
+		return length + Serializer.GetIntLength(this.m_eRet);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(2811322));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveInt(stream, this.m_eRet);
 	}
@@ -49,8 +49,8 @@ public sealed class CG_GUILD_BATTLE_NOTICE_SET_RET : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 2811322)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_BATTLE_NOTICE_SET_RET.Load() - Invalid message identifier");
 			}

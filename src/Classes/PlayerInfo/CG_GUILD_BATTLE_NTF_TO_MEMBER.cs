@@ -28,7 +28,7 @@ public sealed class CG_GUILD_BATTLE_NTF_TO_MEMBER : IMessage
 
 	public override int GetID()
 	{
-		return 108906362;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -38,24 +38,24 @@ public sealed class CG_GUILD_BATTLE_NTF_TO_MEMBER : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(108906362);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetLongLength(this.m_i64Gid);
-		num += Serializer.GetLongLength(this.m_UserDBKey);
-		num += Serializer.GetStringLength(this.m_strNickname, "utf-8");
-		num += Serializer.GetIntLength(this.m_iLocalID);
-		num += Serializer.GetIntLength(this.m_iSectorID);
-		return num + Serializer.GetIntLength(this.m_iType);
+		length += Serializer.GetLongLength(this.m_i64Gid);
+		length += Serializer.GetLongLength(this.m_UserDBKey);
+		length += Serializer.GetStringLength(this.m_strNickname, "utf-8");
+		length += Serializer.GetIntLength(this.m_iLocalID);
+		length += Serializer.GetIntLength(this.m_iSectorID);
+		return length + Serializer.GetIntLength(this.m_iType);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(108906362));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveLong(stream, this.m_i64Gid);
 		Serializer.SaveLong(stream, this.m_UserDBKey);
@@ -69,8 +69,8 @@ public sealed class CG_GUILD_BATTLE_NTF_TO_MEMBER : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 108906362)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_BATTLE_NTF_TO_MEMBER.Load() - Invalid message identifier");
 			}

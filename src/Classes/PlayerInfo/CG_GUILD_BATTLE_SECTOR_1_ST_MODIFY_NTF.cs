@@ -22,7 +22,7 @@ public sealed class CG_GUILD_BATTLE_SECTOR_1ST_MODIFY_NTF : IMessage
 
 	public override int GetID()
 	{
-		return 61011050;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -32,21 +32,21 @@ public sealed class CG_GUILD_BATTLE_SECTOR_1ST_MODIFY_NTF : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(61011050);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetIntLength(this.m_iLocalID);
-		num += Serializer.GetIntLength(this.m_iSectorID);
-		return num + Serializer.GetMessageLength(this.m_sGuild);
+		length += Serializer.GetIntLength(this.m_iLocalID);
+		length += Serializer.GetIntLength(this.m_iSectorID);
+		return length + Serializer.GetMessageLength(this.m_sGuild);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(61011050));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveInt(stream, this.m_iLocalID);
 		Serializer.SaveInt(stream, this.m_iSectorID);
@@ -57,8 +57,8 @@ public sealed class CG_GUILD_BATTLE_SECTOR_1ST_MODIFY_NTF : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 61011050)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_BATTLE_SECTOR_1ST_MODIFY_NTF.Load() - Invalid message identifier");
 			}

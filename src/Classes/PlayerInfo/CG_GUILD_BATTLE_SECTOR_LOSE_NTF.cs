@@ -20,7 +20,7 @@ public sealed class CG_GUILD_BATTLE_SECTOR_LOSE_NTF : IMessage
 
 	public override int GetID()
 	{
-		return 193013114;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -30,20 +30,20 @@ public sealed class CG_GUILD_BATTLE_SECTOR_LOSE_NTF : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(193013114);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetIntLength(this.m_iLocalID);
-		return num + Serializer.GetIntLength(this.m_iSectorID);
+		length += Serializer.GetIntLength(this.m_iLocalID);
+		return length + Serializer.GetIntLength(this.m_iSectorID);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(193013114));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveInt(stream, this.m_iLocalID);
 		Serializer.SaveInt(stream, this.m_iSectorID);
@@ -53,8 +53,8 @@ public sealed class CG_GUILD_BATTLE_SECTOR_LOSE_NTF : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 193013114)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_BATTLE_SECTOR_LOSE_NTF.Load() - Invalid message identifier");
 			}

@@ -16,7 +16,7 @@ public sealed class CG_GUILD_BATTLE_START_NTF : IMessage
 
 	public override int GetID()
 	{
-		return 37635082;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -26,19 +26,19 @@ public sealed class CG_GUILD_BATTLE_START_NTF : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(37635082);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		return num + 0;
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(37635082));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 	}
 
@@ -46,8 +46,8 @@ public sealed class CG_GUILD_BATTLE_START_NTF : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 37635082)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_BATTLE_START_NTF.Load() - Invalid message identifier");
 			}

@@ -20,7 +20,7 @@ public sealed class CG_GUILD_BATTLE_WINNER_NTF : IMessage
 
 	public override int GetID()
 	{
-		return 109730554;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -30,25 +30,25 @@ public sealed class CG_GUILD_BATTLE_WINNER_NTF : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(109730554);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += 4;
+		length += 4;
 		foreach (KeyValuePair<int, sGBGuildInfo> keyValuePair in this.m_mapWinner)
 		{
-			num += Serializer.GetIntLength(keyValuePair.Key);
-			num += Serializer.GetMessageLength(keyValuePair.Value);
+			length += Serializer.GetIntLength(keyValuePair.Key);
+			length += Serializer.GetMessageLength(keyValuePair.Value);
 		}
-		return num;
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(109730554));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		stream.Write(IPAddress.HostToNetworkOrder(this.m_mapWinner.Count));
 		foreach (KeyValuePair<int, sGBGuildInfo> keyValuePair in this.m_mapWinner)
@@ -62,20 +62,20 @@ public sealed class CG_GUILD_BATTLE_WINNER_NTF : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 109730554)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_BATTLE_WINNER_NTF.Load() - Invalid message identifier");
 			}
 		}
 		this.m_mapWinner.Clear();
-		int num2 = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-		for (int i = 0; i < num2; i++)
+		int count = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+		for (int i = 0; i < count; i++)
 		{
 			int key = Serializer.LoadInt(stream);
-			sGBGuildInfo sGBGuildInfo = new sGBGuildInfo();
-			Serializer.LoadMessage(stream, sGBGuildInfo);
-			this.m_mapWinner.Add(key, sGBGuildInfo);
+			sGBGuildInfo item = new sGBGuildInfo();
+			Serializer.LoadMessage(stream, item);
+			this.m_mapWinner.Add(key, item);
 		}
 	}
 

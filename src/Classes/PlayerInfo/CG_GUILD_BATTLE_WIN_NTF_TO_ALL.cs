@@ -24,7 +24,7 @@ public sealed class CG_GUILD_BATTLE_WIN_NTF_TO_ALL : IMessage
 
 	public override int GetID()
 	{
-		return 207296330;
+		return nMsgID;
 	}
 
 	public override string GetName()
@@ -34,22 +34,22 @@ public sealed class CG_GUILD_BATTLE_WIN_NTF_TO_ALL : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(207296330);
+			length += Serializer.GetIntLength(nMsgID);
 		}
-		num += Serializer.GetIntLength(this.m_iLocalID);
-		num += Serializer.GetIntLength(this.m_iSectorID);
-		num += Serializer.GetMessageLength(this.m_sWinGuild);
-		return num + Serializer.GetMessageLength(this.m_sLoseGuild);
+		length += Serializer.GetIntLength(this.m_iLocalID);
+		length += Serializer.GetIntLength(this.m_iSectorID);
+		length += Serializer.GetMessageLength(this.m_sWinGuild);
+		return length + Serializer.GetMessageLength(this.m_sLoseGuild);
 	}
 
 	public override void Save(BinaryWriter stream)
 	{
 		if (!this.bSubMessageFlag)
 		{
-			stream.Write(IPAddress.HostToNetworkOrder(207296330));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 		Serializer.SaveInt(stream, this.m_iLocalID);
 		Serializer.SaveInt(stream, this.m_iSectorID);
@@ -61,8 +61,8 @@ public sealed class CG_GUILD_BATTLE_WIN_NTF_TO_ALL : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != 207296330)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != nMsgID)
 			{
 				throw new XDRException("CG_GUILD_BATTLE_WIN_NTF_TO_ALL.Load() - Invalid message identifier");
 			}
