@@ -25,7 +25,7 @@ public sealed class CG_GUILD_BATTLE_EXIT_REQ : IMessage
 
   public override String GetName()
   {
-    return (String)"CG_GUILD_BATTLE_EXIT_REQ";
+    return "CG_GUILD_BATTLE_EXIT_REQ";
   }
 
   public override Int32 GetLength()

@@ -22,7 +22,7 @@ public sealed class CG_GUILD_BATTLE_EXIT_RET : IMessage
 
   public override String GetName()
   {
-    return (String)"CG_GUILD_BATTLE_EXIT_RET";
+    return "CG_GUILD_BATTLE_EXIT_RET";
   }
 
   public override Int32 GetLength()

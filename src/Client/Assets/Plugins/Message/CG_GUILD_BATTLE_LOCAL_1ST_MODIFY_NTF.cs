@@ -23,7 +23,7 @@ public sealed class CG_GUILD_BATTLE_LOCAL_1ST_MODIFY_NTF : IMessage
 
   public override String GetName()
   {
-    return (String)"CG_GUILD_BATTLE_LOCAL_1ST_MODIFY_NTF";
+    return "CG_GUILD_BATTLE_LOCAL_1ST_MODIFY_NTF";
   }
 
   public override Int32 GetLength()

@@ -23,7 +23,7 @@ public sealed class CG_GUILD_BATTLE_SECTOR_INFO_REQ : IMessage
 
   public override String GetName()
   {
-    return (String)"CG_GUILD_BATTLE_SECTOR_INFO_REQ";
+    return "CG_GUILD_BATTLE_SECTOR_INFO_REQ";
   }
 
   public override Int32 GetLength()

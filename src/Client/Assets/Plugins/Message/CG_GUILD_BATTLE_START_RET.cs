@@ -24,7 +24,7 @@ public sealed class CG_GUILD_BATTLE_START_RET : IMessage
 
   public override String GetName()
   {
-    return (String)"CG_GUILD_BATTLE_START_RET";
+    return "CG_GUILD_BATTLE_START_RET";
   }
 
   public override Int32 GetLength()

@@ -25,7 +25,7 @@ public sealed class CG_GUILD_SOLDIER_INFO_RET : IMessage
 
   public override String GetName()
   {
-    return (String)"CG_GUILD_SOLDIER_INFO_RET";
+    return "CG_GUILD_SOLDIER_INFO_RET";
   }
 
   public override Int32 GetLength()

@@ -23,7 +23,7 @@ public sealed class sGuildBattleDefTower : IMessage
 
   public override String GetName()
   {
-    return (String)"sGuildBattleDefTower";
+    return "sGuildBattleDefTower";
   }
 
   public override Int32 GetLength()

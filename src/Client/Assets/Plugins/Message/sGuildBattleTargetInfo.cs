@@ -30,7 +30,7 @@ public sealed class sGuildBattleTargetInfo : IMessage
 
   public override String GetName()
   {
-    return (String)"sGuildBattleTargetInfo";
+    return "sGuildBattleTargetInfo";
   }
 
   public override Int32 GetLength()
