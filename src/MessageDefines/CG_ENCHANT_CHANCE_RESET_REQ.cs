@@ -15,7 +15,7 @@ public sealed class CG_ENCHANT_CHANCE_RESET_REQ : XDR.IMessage
 
 	public override Int32 GetID()
 	{
-		return (Int32)nMsgID;
+		return nMsgID;
 	}
 
 	public override String GetName()
@@ -32,7 +32,7 @@ public sealed class CG_ENCHANT_CHANCE_RESET_REQ : XDR.IMessage
 			ret += Translator.Serializer.GetIntLength(CG_ENCHANT_CHANCE_RESET_REQ.nMsgID);
 		}
 		{
-			ret += Translator.Serializer.GetShortLength((Int16)m_Slot);
+			ret += Translator.Serializer.GetShortLength(m_Slot);
 		}
         return ret;
     }
@@ -42,7 +42,7 @@ public sealed class CG_ENCHANT_CHANCE_RESET_REQ : XDR.IMessage
 		{
 			stream.Write(IPAddress.HostToNetworkOrder(CG_ENCHANT_CHANCE_RESET_REQ.nMsgID));
 		}
-		Translator.Serializer.SaveShort(stream, (Int16)m_Slot);
+		Translator.Serializer.SaveShort(stream, m_Slot);
     }
     public override void Load(System.IO.BinaryReader stream)
     {

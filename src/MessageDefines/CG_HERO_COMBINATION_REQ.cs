@@ -16,7 +16,7 @@ public sealed class CG_HERO_COMBINATION_REQ : XDR.IMessage
 
 	public override Int32 GetID()
 	{
-		return (Int32)nMsgID;
+		return nMsgID;
 	}
 
 	public override String GetName()
@@ -33,10 +33,10 @@ public sealed class CG_HERO_COMBINATION_REQ : XDR.IMessage
 			ret += Translator.Serializer.GetIntLength(CG_HERO_COMBINATION_REQ.nMsgID);
 		}
 		{
-			ret += Translator.Serializer.GetShortLength((Int16)m_1stHeroSlot);
+			ret += Translator.Serializer.GetShortLength(m_1stHeroSlot);
 		}
 		{
-			ret += Translator.Serializer.GetShortLength((Int16)m_2ndHeroSlot);
+			ret += Translator.Serializer.GetShortLength(m_2ndHeroSlot);
 		}
         return ret;
     }
@@ -46,8 +46,8 @@ public sealed class CG_HERO_COMBINATION_REQ : XDR.IMessage
 		{
 			stream.Write(IPAddress.HostToNetworkOrder(CG_HERO_COMBINATION_REQ.nMsgID));
 		}
-		Translator.Serializer.SaveShort(stream, (Int16)m_1stHeroSlot);
-		Translator.Serializer.SaveShort(stream, (Int16)m_2ndHeroSlot);
+		Translator.Serializer.SaveShort(stream, m_1stHeroSlot);
+		Translator.Serializer.SaveShort(stream, m_2ndHeroSlot);
     }
     public override void Load(System.IO.BinaryReader stream)
     {

@@ -17,7 +17,7 @@ public sealed class CG_HERO_ENCHANT_REQ : XDR.IMessage
 
 	public override Int32 GetID()
 	{
-		return (Int32)nMsgID;
+		return nMsgID;
 	}
 
 	public override String GetName()
@@ -34,7 +34,7 @@ public sealed class CG_HERO_ENCHANT_REQ : XDR.IMessage
 			ret += Translator.Serializer.GetIntLength(CG_HERO_ENCHANT_REQ.nMsgID);
 		}
 		{
-			ret += Translator.Serializer.GetShortLength((Int16)m_HeroSlot);
+			ret += Translator.Serializer.GetShortLength(m_HeroSlot);
 		}
 		/// on list object size
 		{
@@ -52,7 +52,7 @@ public sealed class CG_HERO_ENCHANT_REQ : XDR.IMessage
 		{
 			stream.Write(IPAddress.HostToNetworkOrder(CG_HERO_ENCHANT_REQ.nMsgID));
 		}
-		Translator.Serializer.SaveShort(stream, (Int16)m_HeroSlot);
+		Translator.Serializer.SaveShort(stream, m_HeroSlot);
 		/// on list object save
 		{
 			stream.Write(IPAddress.HostToNetworkOrder(m_listUseItem.Count));

@@ -18,7 +18,7 @@ public sealed class CG_HERO_ENCHANT_RET : XDR.IMessage
 
 	public override Int32 GetID()
 	{
-		return (Int32)nMsgID;
+		return nMsgID;
 	}
 
 	public override String GetName()
@@ -35,7 +35,7 @@ public sealed class CG_HERO_ENCHANT_RET : XDR.IMessage
 			ret += Translator.Serializer.GetIntLength(CG_HERO_ENCHANT_RET.nMsgID);
 		}
 		{
-			ret += Translator.Serializer.GetIntLength((Int32)m_eRet);
+			ret += Translator.Serializer.GetIntLength(m_eRet);
 		}
 		{
 			ret += Translator.Serializer.GetMessageLength(m_sHeroInfo);
@@ -56,7 +56,7 @@ public sealed class CG_HERO_ENCHANT_RET : XDR.IMessage
 		{
 			stream.Write(IPAddress.HostToNetworkOrder(CG_HERO_ENCHANT_RET.nMsgID));
 		}
-		Translator.Serializer.SaveInt(stream, (Int32)m_eRet);
+		Translator.Serializer.SaveInt(stream, m_eRet);
 		Translator.Serializer.SaveMessage(stream, m_sHeroInfo);
 		/// on list object save
 		{

@@ -17,7 +17,7 @@ public sealed class CG_HERO_EVOLUTION_REQ : XDR.IMessage
 
 	public override Int32 GetID()
 	{
-		return (Int32)nMsgID;
+		return nMsgID;
 	}
 
 	public override String GetName()
@@ -34,14 +34,14 @@ public sealed class CG_HERO_EVOLUTION_REQ : XDR.IMessage
 			ret += Translator.Serializer.GetIntLength(CG_HERO_EVOLUTION_REQ.nMsgID);
 		}
 		{
-			ret += Translator.Serializer.GetShortLength((Int16)m_HeroSlot);
+			ret += Translator.Serializer.GetShortLength(m_HeroSlot);
 		}
 		/// array object size
 		{
 			ret += 4;
 			foreach (Int16 var in m_vecMaterialHeroSlot)
 			{
-				ret += Translator.Serializer.GetShortLength((Int16)var);
+				ret += Translator.Serializer.GetShortLength(var);
 			}
 		}
         return ret;
@@ -52,13 +52,13 @@ public sealed class CG_HERO_EVOLUTION_REQ : XDR.IMessage
 		{
 			stream.Write(IPAddress.HostToNetworkOrder(CG_HERO_EVOLUTION_REQ.nMsgID));
 		}
-		Translator.Serializer.SaveShort(stream, (Int16)m_HeroSlot);
+		Translator.Serializer.SaveShort(stream, m_HeroSlot);
 		/// array object save
 		{
 			stream.Write(IPAddress.HostToNetworkOrder(m_vecMaterialHeroSlot.Count));
 			foreach (Int16 var in m_vecMaterialHeroSlot)
 			{
-				Translator.Serializer.SaveShort(stream, (Int16)var);
+				Translator.Serializer.SaveShort(stream, var);
 			}
 		}
     }

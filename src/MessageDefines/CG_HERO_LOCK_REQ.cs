@@ -15,7 +15,7 @@ public sealed class CG_HERO_LOCK_REQ : XDR.IMessage
 
 	public override Int32 GetID()
 	{
-		return (Int32)nMsgID;
+		return nMsgID;
 	}
 
 	public override String GetName()
@@ -32,7 +32,7 @@ public sealed class CG_HERO_LOCK_REQ : XDR.IMessage
 			ret += Translator.Serializer.GetIntLength(CG_HERO_LOCK_REQ.nMsgID);
 		}
 		{
-			ret += Translator.Serializer.GetShortLength((Int16)m_HeroSlot);
+			ret += Translator.Serializer.GetShortLength(m_HeroSlot);
 		}
         return ret;
     }
@@ -42,7 +42,7 @@ public sealed class CG_HERO_LOCK_REQ : XDR.IMessage
 		{
 			stream.Write(IPAddress.HostToNetworkOrder(CG_HERO_LOCK_REQ.nMsgID));
 		}
-		Translator.Serializer.SaveShort(stream, (Int16)m_HeroSlot);
+		Translator.Serializer.SaveShort(stream, m_HeroSlot);
     }
     public override void Load(System.IO.BinaryReader stream)
     {

@@ -18,7 +18,7 @@ public sealed class CG_HERO_TRANSCENDENCE_REQ : XDR.IMessage
 
 	public override Int32 GetID()
 	{
-		return (Int32)nMsgID;
+		return nMsgID;
 	}
 
 	public override String GetName()
@@ -35,17 +35,17 @@ public sealed class CG_HERO_TRANSCENDENCE_REQ : XDR.IMessage
 			ret += Translator.Serializer.GetIntLength(CG_HERO_TRANSCENDENCE_REQ.nMsgID);
 		}
 		{
-			ret += Translator.Serializer.GetShortLength((Int16)m_HeroSlot);
+			ret += Translator.Serializer.GetShortLength(m_HeroSlot);
 		}
 		{
-			ret += Translator.Serializer.GetIntLength((Int32)m_RecKey);
+			ret += Translator.Serializer.GetIntLength(m_RecKey);
 		}
 		/// array object size
 		{
 			ret += 4;
 			foreach (Int16 var in m_vecMaterialItemSlot)
 			{
-				ret += Translator.Serializer.GetShortLength((Int16)var);
+				ret += Translator.Serializer.GetShortLength(var);
 			}
 		}
         return ret;
@@ -56,14 +56,14 @@ public sealed class CG_HERO_TRANSCENDENCE_REQ : XDR.IMessage
 		{
 			stream.Write(IPAddress.HostToNetworkOrder(CG_HERO_TRANSCENDENCE_REQ.nMsgID));
 		}
-		Translator.Serializer.SaveShort(stream, (Int16)m_HeroSlot);
-		Translator.Serializer.SaveInt(stream, (Int32)m_RecKey);
+		Translator.Serializer.SaveShort(stream, m_HeroSlot);
+		Translator.Serializer.SaveInt(stream, m_RecKey);
 		/// array object save
 		{
 			stream.Write(IPAddress.HostToNetworkOrder(m_vecMaterialItemSlot.Count));
 			foreach (Int16 var in m_vecMaterialItemSlot)
 			{
-				Translator.Serializer.SaveShort(stream, (Int16)var);
+				Translator.Serializer.SaveShort(stream, var);
 			}
 		}
     }

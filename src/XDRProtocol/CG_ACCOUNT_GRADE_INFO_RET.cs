@@ -33,22 +33,18 @@ public sealed class CG_ACCOUNT_GRADE_INFO_RET : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(CG_ACCOUNT_GRADE_INFO_RET.nMsgID);
+			length += Serializer.GetIntLength(CG_ACCOUNT_GRADE_INFO_RET.nMsgID);
 		}
-		num += Serializer.GetByteLength(this.m_AccountGrade);
-		num += 4;
-		using (List<sAccountGradeNeed>.Enumerator enumerator = this.m_vecAccountGradeNeed.GetEnumerator())
+		length += Serializer.GetByteLength(this.m_AccountGrade);
+		length += 4;
+		foreach (IMessage current in this.m_vecAccountGradeNeed)
 		{
-			while (enumerator.MoveNext())
-			{
-				IMessage current = enumerator.Current;
-				num += Serializer.GetMessageLength(current);
-			}
+			length += Serializer.GetMessageLength(current);
 		}
-		return num;
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
@@ -59,13 +55,9 @@ public sealed class CG_ACCOUNT_GRADE_INFO_RET : IMessage
 		}
 		Serializer.SaveByte(stream, this.m_AccountGrade);
 		stream.Write(IPAddress.HostToNetworkOrder(this.m_vecAccountGradeNeed.Count));
-		using (List<sAccountGradeNeed>.Enumerator enumerator = this.m_vecAccountGradeNeed.GetEnumerator())
+		foreach (IMessage current in this.m_vecAccountGradeNeed)
 		{
-			while (enumerator.MoveNext())
-			{
-				IMessage current = enumerator.Current;
-				Serializer.SaveMessage(stream, current);
-			}
+			Serializer.SaveMessage(stream, current);
 		}
 	}
 
@@ -73,20 +65,20 @@ public sealed class CG_ACCOUNT_GRADE_INFO_RET : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != CG_ACCOUNT_GRADE_INFO_RET.nMsgID)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != CG_ACCOUNT_GRADE_INFO_RET.nMsgID)
 			{
 				throw new XDRException("CG_ACCOUNT_GRADE_INFO_RET.Load() - Invalid message identifier");
 			}
 		}
 		this.m_AccountGrade = Serializer.LoadByte(stream);
 		this.m_vecAccountGradeNeed.Clear();
-		int num2 = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-		for (int i = 0; i < num2; i++)
+		int count = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+		for (int i = 0; i < count; i++)
 		{
-			sAccountGradeNeed sAccountGradeNeed = new sAccountGradeNeed();
-			Serializer.LoadMessage(stream, sAccountGradeNeed);
-			this.m_vecAccountGradeNeed.Add(sAccountGradeNeed);
+			sAccountGradeNeed item = new sAccountGradeNeed();
+			Serializer.LoadMessage(stream, item);
+			this.m_vecAccountGradeNeed.Add(item);
 		}
 	}
 

@@ -27,12 +27,12 @@ public sealed class CG_HISTORY_INFO_REQ : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(CG_HISTORY_INFO_REQ.nMsgID);
+			length += Serializer.GetIntLength(CG_HISTORY_INFO_REQ.nMsgID);
 		}
-		return num;
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
@@ -47,8 +47,8 @@ public sealed class CG_HISTORY_INFO_REQ : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != CG_HISTORY_INFO_REQ.nMsgID)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != CG_HISTORY_INFO_REQ.nMsgID)
 			{
 				throw new XDRException("CG_HISTORY_INFO_REQ.Load() - Invalid message identifier");
 			}

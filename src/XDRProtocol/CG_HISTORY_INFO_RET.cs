@@ -31,21 +31,17 @@ public sealed class CG_HISTORY_INFO_RET : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(CG_HISTORY_INFO_RET.nMsgID);
+			length += Serializer.GetIntLength(CG_HISTORY_INFO_RET.nMsgID);
 		}
-		num += 4;
-		using (List<sHistory>.Enumerator enumerator = this.m_vecHistory.GetEnumerator())
+		length += 4;
+		foreach (IMessage current in this.m_vecHistory)
 		{
-			while (enumerator.MoveNext())
-			{
-				IMessage current = enumerator.Current;
-				num += Serializer.GetMessageLength(current);
-			}
+			length += Serializer.GetMessageLength(current);
 		}
-		return num;
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
@@ -55,13 +51,9 @@ public sealed class CG_HISTORY_INFO_RET : IMessage
 			stream.Write(IPAddress.HostToNetworkOrder(CG_HISTORY_INFO_RET.nMsgID));
 		}
 		stream.Write(IPAddress.HostToNetworkOrder(this.m_vecHistory.Count));
-		using (List<sHistory>.Enumerator enumerator = this.m_vecHistory.GetEnumerator())
+		foreach (IMessage current in this.m_vecHistory)
 		{
-			while (enumerator.MoveNext())
-			{
-				IMessage current = enumerator.Current;
-				Serializer.SaveMessage(stream, current);
-			}
+			Serializer.SaveMessage(stream, current);
 		}
 	}
 
@@ -69,19 +61,19 @@ public sealed class CG_HISTORY_INFO_RET : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != CG_HISTORY_INFO_RET.nMsgID)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != CG_HISTORY_INFO_RET.nMsgID)
 			{
 				throw new XDRException("CG_HISTORY_INFO_RET.Load() - Invalid message identifier");
 			}
 		}
 		this.m_vecHistory.Clear();
-		int num2 = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-		for (int i = 0; i < num2; i++)
+		int count = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+		for (int i = 0; i < count; i++)
 		{
-			sHistory sHistory = new sHistory();
-			Serializer.LoadMessage(stream, sHistory);
-			this.m_vecHistory.Add(sHistory);
+			sHistory item = new sHistory();
+			Serializer.LoadMessage(stream, item);
+			this.m_vecHistory.Add(item);
 		}
 	}
 

@@ -31,14 +31,14 @@ public sealed class CG_HISTORY_REWARD_REQ : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(CG_HISTORY_REWARD_REQ.nMsgID);
+			length += Serializer.GetIntLength(CG_HISTORY_REWARD_REQ.nMsgID);
 		}
-		num += Serializer.GetShortLength(this.m_iSlot);
-		num += Serializer.GetIntLength(this.m_iHistoryRecKey);
-		return num;
+		length += Serializer.GetShortLength(this.m_iSlot);
+		length += Serializer.GetIntLength(this.m_iHistoryRecKey);
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
@@ -55,8 +55,8 @@ public sealed class CG_HISTORY_REWARD_REQ : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != CG_HISTORY_REWARD_REQ.nMsgID)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != CG_HISTORY_REWARD_REQ.nMsgID)
 			{
 				throw new XDRException("CG_HISTORY_REWARD_REQ.Load() - Invalid message identifier");
 			}

@@ -41,26 +41,22 @@ public sealed class CG_HISTORY_REWARD_RET : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(CG_HISTORY_REWARD_RET.nMsgID);
+			length += Serializer.GetIntLength(CG_HISTORY_REWARD_RET.nMsgID);
 		}
-		num += Serializer.GetShortLength(this.m_iSlot);
-		num += Serializer.GetIntLength(this.m_iHistoryRecKey);
-		num += Serializer.GetIntLength(this.m_eRet);
-		num += Serializer.GetSByteLength(this.m_iMail);
-		num += 4;
-		using (List<sRewardNew>.Enumerator enumerator = this.m_vecReward.GetEnumerator())
+		length += Serializer.GetShortLength(this.m_iSlot);
+		length += Serializer.GetIntLength(this.m_iHistoryRecKey);
+		length += Serializer.GetIntLength(this.m_eRet);
+		length += Serializer.GetSByteLength(this.m_iMail);
+		length += 4;
+		foreach (IMessage current in this.m_vecReward)
 		{
-			while (enumerator.MoveNext())
-			{
-				IMessage current = enumerator.Current;
-				num += Serializer.GetMessageLength(current);
-			}
+			length += Serializer.GetMessageLength(current);
 		}
-		num += Serializer.GetMessageLength(this.m_NextHistory);
-		return num;
+		length += Serializer.GetMessageLength(this.m_NextHistory);
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
@@ -74,13 +70,9 @@ public sealed class CG_HISTORY_REWARD_RET : IMessage
 		Serializer.SaveInt(stream, this.m_eRet);
 		Serializer.SaveSByte(stream, this.m_iMail);
 		stream.Write(IPAddress.HostToNetworkOrder(this.m_vecReward.Count));
-		using (List<sRewardNew>.Enumerator enumerator = this.m_vecReward.GetEnumerator())
+		foreach (IMessage current in this.m_vecReward)
 		{
-			while (enumerator.MoveNext())
-			{
-				IMessage current = enumerator.Current;
-				Serializer.SaveMessage(stream, current);
-			}
+			Serializer.SaveMessage(stream, current);
 		}
 		Serializer.SaveMessage(stream, this.m_NextHistory);
 	}
@@ -89,8 +81,8 @@ public sealed class CG_HISTORY_REWARD_RET : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != CG_HISTORY_REWARD_RET.nMsgID)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != CG_HISTORY_REWARD_RET.nMsgID)
 			{
 				throw new XDRException("CG_HISTORY_REWARD_RET.Load() - Invalid message identifier");
 			}
@@ -100,12 +92,12 @@ public sealed class CG_HISTORY_REWARD_RET : IMessage
 		this.m_eRet = Serializer.LoadInt(stream);
 		this.m_iMail = Serializer.LoadSByte(stream);
 		this.m_vecReward.Clear();
-		int num2 = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-		for (int i = 0; i < num2; i++)
+		int count = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+		for (int i = 0; i < count; i++)
 		{
-			sRewardNew sRewardNew = new sRewardNew();
-			Serializer.LoadMessage(stream, sRewardNew);
-			this.m_vecReward.Add(sRewardNew);
+			sRewardNew item = new sRewardNew();
+			Serializer.LoadMessage(stream, item);
+			this.m_vecReward.Add(item);
 		}
 		Serializer.LoadMessage(stream, this.m_NextHistory);
 	}

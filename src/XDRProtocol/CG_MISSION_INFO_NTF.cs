@@ -33,22 +33,18 @@ public sealed class CG_MISSION_INFO_NTF : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(CG_MISSION_INFO_NTF.nMsgID);
+			length += Serializer.GetIntLength(CG_MISSION_INFO_NTF.nMsgID);
 		}
-		num += Serializer.GetSByteLength(this.m_iDateType);
-		num += 4;
-		using (List<sMission>.Enumerator enumerator = this.m_vecMission.GetEnumerator())
+		length += Serializer.GetSByteLength(this.m_iDateType);
+		length += 4;
+		foreach (IMessage current in this.m_vecMission)
 		{
-			while (enumerator.MoveNext())
-			{
-				IMessage current = enumerator.Current;
-				num += Serializer.GetMessageLength(current);
-			}
+			length += Serializer.GetMessageLength(current);
 		}
-		return num;
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
@@ -59,13 +55,9 @@ public sealed class CG_MISSION_INFO_NTF : IMessage
 		}
 		Serializer.SaveSByte(stream, this.m_iDateType);
 		stream.Write(IPAddress.HostToNetworkOrder(this.m_vecMission.Count));
-		using (List<sMission>.Enumerator enumerator = this.m_vecMission.GetEnumerator())
+		foreach (IMessage current in this.m_vecMission)
 		{
-			while (enumerator.MoveNext())
-			{
-				IMessage current = enumerator.Current;
-				Serializer.SaveMessage(stream, current);
-			}
+			Serializer.SaveMessage(stream, current);
 		}
 	}
 
@@ -73,20 +65,20 @@ public sealed class CG_MISSION_INFO_NTF : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != CG_MISSION_INFO_NTF.nMsgID)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != CG_MISSION_INFO_NTF.nMsgID)
 			{
 				throw new XDRException("CG_MISSION_INFO_NTF.Load() - Invalid message identifier");
 			}
 		}
 		this.m_iDateType = Serializer.LoadSByte(stream);
 		this.m_vecMission.Clear();
-		int num2 = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-		for (int i = 0; i < num2; i++)
+		int count = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+		for (int i = 0; i < count; i++)
 		{
-			sMission sMission = new sMission();
-			Serializer.LoadMessage(stream, sMission);
-			this.m_vecMission.Add(sMission);
+			sMission item = new sMission();
+			Serializer.LoadMessage(stream, item);
+			this.m_vecMission.Add(item);
 		}
 	}
 

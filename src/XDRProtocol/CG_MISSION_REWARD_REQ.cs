@@ -29,13 +29,13 @@ public sealed class CG_MISSION_REWARD_REQ : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(CG_MISSION_REWARD_REQ.nMsgID);
+			length += Serializer.GetIntLength(CG_MISSION_REWARD_REQ.nMsgID);
 		}
-		num += Serializer.GetIntLength(this.m_iMissionRecKey);
-		return num;
+		length += Serializer.GetIntLength(this.m_iMissionRecKey);
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
@@ -51,8 +51,8 @@ public sealed class CG_MISSION_REWARD_REQ : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != CG_MISSION_REWARD_REQ.nMsgID)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != CG_MISSION_REWARD_REQ.nMsgID)
 			{
 				throw new XDRException("CG_MISSION_REWARD_REQ.Load() - Invalid message identifier");
 			}

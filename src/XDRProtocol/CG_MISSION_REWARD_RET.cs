@@ -37,24 +37,20 @@ public sealed class CG_MISSION_REWARD_RET : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(CG_MISSION_REWARD_RET.nMsgID);
+			length += Serializer.GetIntLength(CG_MISSION_REWARD_RET.nMsgID);
 		}
-		num += Serializer.GetIntLength(this.m_iMissionRecKey);
-		num += Serializer.GetIntLength(this.m_eRet);
-		num += Serializer.GetSByteLength(this.m_iMail);
-		num += 4;
-		using (List<sRewardNew>.Enumerator enumerator = this.m_vecReward.GetEnumerator())
+		length += Serializer.GetIntLength(this.m_iMissionRecKey);
+		length += Serializer.GetIntLength(this.m_eRet);
+		length += Serializer.GetSByteLength(this.m_iMail);
+		length += 4;
+		foreach (IMessage current in this.m_vecReward)
 		{
-			while (enumerator.MoveNext())
-			{
-				IMessage current = enumerator.Current;
-				num += Serializer.GetMessageLength(current);
-			}
+			length += Serializer.GetMessageLength(current);
 		}
-		return num;
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
@@ -67,13 +63,9 @@ public sealed class CG_MISSION_REWARD_RET : IMessage
 		Serializer.SaveInt(stream, this.m_eRet);
 		Serializer.SaveSByte(stream, this.m_iMail);
 		stream.Write(IPAddress.HostToNetworkOrder(this.m_vecReward.Count));
-		using (List<sRewardNew>.Enumerator enumerator = this.m_vecReward.GetEnumerator())
+		foreach (IMessage current in this.m_vecReward)
 		{
-			while (enumerator.MoveNext())
-			{
-				IMessage current = enumerator.Current;
-				Serializer.SaveMessage(stream, current);
-			}
+			Serializer.SaveMessage(stream, current);
 		}
 	}
 
@@ -81,8 +73,8 @@ public sealed class CG_MISSION_REWARD_RET : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != CG_MISSION_REWARD_RET.nMsgID)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != CG_MISSION_REWARD_RET.nMsgID)
 			{
 				throw new XDRException("CG_MISSION_REWARD_RET.Load() - Invalid message identifier");
 			}
@@ -91,12 +83,12 @@ public sealed class CG_MISSION_REWARD_RET : IMessage
 		this.m_eRet = Serializer.LoadInt(stream);
 		this.m_iMail = Serializer.LoadSByte(stream);
 		this.m_vecReward.Clear();
-		int num2 = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-		for (int i = 0; i < num2; i++)
+		int count = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+		for (int i = 0; i < count; i++)
 		{
-			sRewardNew sRewardNew = new sRewardNew();
-			Serializer.LoadMessage(stream, sRewardNew);
-			this.m_vecReward.Add(sRewardNew);
+			sRewardNew item = new sRewardNew();
+			Serializer.LoadMessage(stream, item);
+			this.m_vecReward.Add(item);
 		}
 	}
 

@@ -29,13 +29,13 @@ public sealed class CG_MISSION_UPDATE_NTF : IMessage
 
 	public override int GetLength()
 	{
-		int num = 0;
+		int length = 0;
 		if (!this.bSubMessageFlag)
 		{
-			num += Serializer.GetIntLength(CG_MISSION_UPDATE_NTF.nMsgID);
+			length += Serializer.GetIntLength(CG_MISSION_UPDATE_NTF.nMsgID);
 		}
-		num += Serializer.GetMessageLength(this.m_sMission);
-		return num;
+		length += Serializer.GetMessageLength(this.m_sMission);
+		return length;
 	}
 
 	public override void Save(BinaryWriter stream)
@@ -51,8 +51,8 @@ public sealed class CG_MISSION_UPDATE_NTF : IMessage
 	{
 		if (!this.bSubMessageFlag)
 		{
-			int num = IPAddress.NetworkToHostOrder(stream.ReadInt32());
-			if (num != CG_MISSION_UPDATE_NTF.nMsgID)
+			int msgId = IPAddress.NetworkToHostOrder(stream.ReadInt32());
+			if (msgId != CG_MISSION_UPDATE_NTF.nMsgID)
 			{
 				throw new XDRException("CG_MISSION_UPDATE_NTF.Load() - Invalid message identifier");
 			}

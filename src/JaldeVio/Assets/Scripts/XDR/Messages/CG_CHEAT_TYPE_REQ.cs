@@ -97,7 +97,7 @@ public sealed class CG_CHEAT_TYPE_REQ : IMessage
 		if (!bSubMessageFlag)
 		{
 
-			stream.Write(IPAddress.HostToNetworkOrder((int)nMsgID));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 
 

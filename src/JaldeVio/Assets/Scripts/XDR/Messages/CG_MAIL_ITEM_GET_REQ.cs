@@ -77,7 +77,7 @@ public sealed class CG_MAIL_ITEM_GET_REQ : IMessage
 		if (!bSubMessageFlag)
 		{
 
-			stream.Write(IPAddress.HostToNetworkOrder((int)nMsgID));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 
 

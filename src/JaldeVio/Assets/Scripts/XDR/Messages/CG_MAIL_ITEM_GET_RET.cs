@@ -85,7 +85,7 @@ public sealed class CG_MAIL_ITEM_GET_RET : IMessage
 		if (!bSubMessageFlag)
 		{
 
-			stream.Write(IPAddress.HostToNetworkOrder((int)nMsgID));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 
 

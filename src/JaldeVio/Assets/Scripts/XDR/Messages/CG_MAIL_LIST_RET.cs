@@ -90,7 +90,7 @@ public sealed class CG_MAIL_LIST_RET : IMessage
 		if (!bSubMessageFlag)
 		{
 
-			stream.Write(IPAddress.HostToNetworkOrder((int)nMsgID));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 
 
@@ -133,7 +133,7 @@ public sealed class CG_MAIL_LIST_RET : IMessage
 		for (int i = 0; i < m_listMail_Count; i++ )
 		{
 			sMail mail = new sMail();
-			Serializer.LoadMessage(stream, (IMessage)mail);
+			Serializer.LoadMessage(stream, mail);
 			m_listMail.AddLast(mail);
 		}
 

@@ -78,7 +78,7 @@ public sealed class CG_MAIL_NEW_NTF : IMessage
 		if (!bSubMessageFlag)
 		{
 
-			stream.Write(IPAddress.HostToNetworkOrder((int)nMsgID));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 
 

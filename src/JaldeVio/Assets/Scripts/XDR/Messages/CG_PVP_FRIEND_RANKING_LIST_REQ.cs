@@ -69,7 +69,7 @@ public sealed class CG_PVP_FRIEND_RANKING_LIST_REQ : IMessage
 		if (!bSubMessageFlag)
 		{
 
-			stream.Write(IPAddress.HostToNetworkOrder((int)nMsgID));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 
 

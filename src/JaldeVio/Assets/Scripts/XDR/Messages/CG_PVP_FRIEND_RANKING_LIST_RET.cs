@@ -86,7 +86,7 @@ public sealed class CG_PVP_FRIEND_RANKING_LIST_RET : IMessage
 		if (!bSubMessageFlag)
 		{
 
-			stream.Write(IPAddress.HostToNetworkOrder((int)nMsgID));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 
 
@@ -125,7 +125,7 @@ public sealed class CG_PVP_FRIEND_RANKING_LIST_RET : IMessage
 		for (int i = 0; i < m_listRankinfo_Count; i++ )
 		{
 			sRankInfo rankInfo = new sRankInfo();
-			Serializer.LoadMessage(stream, (IMessage)rankInfo);
+			Serializer.LoadMessage(stream, rankInfo);
 			m_listRankinfo.AddLast(rankInfo);
 		}
 

@@ -82,7 +82,7 @@ public sealed class CG_PVP_SELECT_LEAGUE_REQ : IMessage
 		if (!bSubMessageFlag)
 		{
 
-			stream.Write(IPAddress.HostToNetworkOrder((int)nMsgID));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 
 

@@ -90,7 +90,7 @@ public sealed class CG_PVP_TOPRANK_BY_LEAGUE_RET : IMessage
 		if (!bSubMessageFlag)
 		{
 
-			stream.Write(IPAddress.HostToNetworkOrder((int)nMsgID));
+			stream.Write(IPAddress.HostToNetworkOrder(nMsgID));
 		}
 
 
@@ -133,7 +133,7 @@ public sealed class CG_PVP_TOPRANK_BY_LEAGUE_RET : IMessage
 		for (int i = 0; i < m_listTopRank_Count; i++ )
 		{
 			sAccountBasePvpTarget target = new sAccountBasePvpTarget();
-			Serializer.LoadMessage(stream, (IMessage)target);
+			Serializer.LoadMessage(stream, target);
 			m_listTopRank.AddLast(target);
 		}
 
