@@ -400,8 +400,7 @@ namespace Toast.LogNCrash.Implementation {
 				return false;
 			}
 
-		System.AppDomain ns = AppDomain.CurrentDomain;
-		ns.UnhandledException += new UnhandledExceptionEventHandler (onUnresolvedExceptionHandler);
+		AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler (onUnresolvedExceptionHandler);
 
 						TDLogCallbackHandler.RegisterLogCallback(unity3dHandleException);
 
